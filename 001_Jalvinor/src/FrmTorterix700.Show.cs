@@ -1043,7 +1043,7 @@ namespace Jalvinor
                                         switch (GlobalClass.clsJalvinor.ConnectionMode)
                                         {
                                             case 0://三相四线
-                                                vectors1.ConnectionModel = Vectors.ConnModel.Model_3P4W;
+                                                vectors1.ConnectionModel = Vectors.ConnModel.ConnModel_3P4W;
                                                 vectors1.UMax = fPW_U;
                                                 vectors1.Ua = GlobalClass.clsJalvinor.U1[0, 0];
                                                 vectors1.Ub = GlobalClass.clsJalvinor.U1[0, 1];
@@ -1070,7 +1070,7 @@ namespace Jalvinor
                                                 lbl_Vectorgraph_Ic.Text = "I3:" + GlobalClass.clsJalvinor.I1[2] + "A, " + vectors1.IcPhaseAngle + "°";
                                                 break;
                                             case 1://三相三线
-                                                vectors1.ConnectionModel = Vectors.ConnModel.Model_3P3W;
+                                                vectors1.ConnectionModel = Vectors.ConnModel.ConnModel_3P3W;
                                                 vectors1.UMax = fPW_U;
                                                 vectors1.Ua = GlobalClass.clsJalvinor.U1[1, 0];
                                                 vectors1.Uc = GlobalClass.clsJalvinor.U1[1, 1];
@@ -1092,7 +1092,7 @@ namespace Jalvinor
                                                 lbl_Vectorgraph_Ic.Text = "I3:" + GlobalClass.clsJalvinor.I1[2] + "A, " + vectors1.IcPhaseAngle + "°";
                                                 break;
                                             case 2://单相两线
-                                                vectors1.ConnectionModel = Vectors.ConnModel.Model_1P2W;
+                                                vectors1.ConnectionModel = Vectors.ConnModel.ConnModel_1P2W;
                                                 vectors1.UMax = fPW_U;
                                                 vectors1.Ua = GlobalClass.clsJalvinor.U1[0, 0];
                                                 vectors1.UaPhaseAngle = (float)GlobalClass.clsJalvinor.Phase[0, 0] >= 0 ? (float)GlobalClass.clsJalvinor.Phase[0, 0] : (float)GlobalClass.clsJalvinor.Phase[0, 0] + 360;

@@ -377,7 +377,7 @@ namespace Jalvinor
             // 
             this.vectors1.BackColor = System.Drawing.Color.Transparent;
             this.vectors1.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.vectors1.ConnectionModel = Vectors.ConnModel.DY;
+            this.vectors1.ConnectionModel = Vectors.ConnModel.ConnModel_3P4W;
             this.vectors1.DrawValue = false;
             this.vectors1.FillColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.vectors1.Ia = 80F;
