@@ -389,7 +389,7 @@ namespace Jalvinor
         /// Substitutes the caption given to the constructor for the cell's own value, so the corner
         /// always paints that fixed text whatever value is stored in it.
         /// </summary>
-        public override void PaintCell(Graphics g, Rectangle r, Appearance appearance, object value, bool isSelected, bool isLocked, float zoomFactor)
+        public override void PaintCell(Graphics g, Rectangle r, FarPoint.Win.Spread.Appearance appearance, object value, bool isSelected, bool isLocked, float zoomFactor)
         {
             base.PaintCell(g, r, appearance, strName, isSelected, isLocked, zoomFactor);
         }
