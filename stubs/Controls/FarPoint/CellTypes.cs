@@ -145,7 +145,7 @@ namespace FarPoint.Win.Spread.CellType
 
     /// <summary>
     /// Drop-down list cell. Items are shown; EditorValue decides what Value holds for item i: Index i (int),
-    /// String/Text Items[i], ItemData ItemData[i].
+    /// String/Text Items[i], ItemData ItemData[i]. An index that names no item shows blank.
     /// </summary>
     public class ComboBoxCellType : GeneralCellType
     {
@@ -188,7 +188,7 @@ namespace FarPoint.Win.Spread.CellType
         internal override string Format(object value)
         {
             int i = IndexOf(value);
-            return i >= 0 ? Items[i] : base.Format(value);
+            return i >= 0 ? Items[i] : EditorValue == EditorValue.Index ? "" : base.Format(value);
         }
 
         internal override bool TryParse(string text, out object value)
