@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using ZedGraph;
 using System.Threading;
 using BaseData;
 using Language;

@@ -1,6 +1,6 @@
+using BaseData;
 namespace Jalvinor
 {
-    using BaseData;
     using FarPoint.Win;
     using FarPoint.Win.Spread;
     using FarPoint.Win.Spread.CellType;
@@ -16,65 +16,6 @@ namespace Jalvinor
 
     public partial class FrmSetup : Form
     {
-        private Language.Ini ini;
-        private SheetView fpSystem_Sheet1;
-        private ComboBox cbo_ConnectionMode;
-        private SheetView fpSignalInput_Sheet1;
-        private ComboBox cbo_RateType;
-        private ListBox lst_RateHoliday_Public;
-        private RadioButton rdo_RateHoliday_Fixed;
-        private ListBox lst_RateHoliday_Adjust;
-        private DateTimePicker dtp_RateHoliday;
-        private TabControl tabControl1;
-        private TabPage tp_week_tari;
-        private TabPage tp_month_tari;
-        private SheetView fpAO_Sheet1;
-        private SheetView fpDI_Sheet1;
-        private SheetView fpDO_Sheet1;
-        private SheetView fpSpread1_Sheet1;
-        private SheetView fpHistorySaveType_Sheet1;
-        private SheetView fpSerialPort_Sheet1;
-        private System.Windows.Forms.MaskedTextBox mtxt_MACAddress;
-        private IPAddressControl mtxt_Gateway;
-        private IPAddressControl mtxt_SubnetMask;
-        private IPAddressControl mtxt_RemoteIP;
-        private IPAddressControl mtxt_LocalIP;
-        private SheetView fpTCPIP_Sheet1;
-        private TextBoxOnlyIntOrLetter.MaskedTextBox mtxt_WAPPW;
-        private TextBoxOnlyIntOrLetter.MaskedTextBox mtxt_WEPPW;
-        private TextBoxOnlyIntOrLetter.MaskedTextBox mtxt_SSID;
-        private System.Windows.Forms.MaskedTextBox mtxt_MACAddress_Wifi;
-        private IPAddressControl mtxt_Gateway_Wifi;
-        private IPAddressControl mtxt_SubnetMask_Wifi;
-        private IPAddressControl mtxt_RemoteIP_Wifi;
-        private IPAddressControl mtxt_LocalIP_Wifi;
-        private SheetView fpWiFi_Sheet1;
-        private TextBoxOnlyIntOrLetter.MaskedTextBox mtxt_GPRS_Password;
-        private TextBoxOnlyIntOrLetter.MaskedTextBox mtxt_GPRS_APN_UserName;
-        private TextBoxOnlyIntOrLetter.MaskedTextBox mtxt_GPRS_APN_UserCode;
-        private TextBoxOnlyIntOrLetter.MaskedTextBox mtxt_GPRS_ANP;
-        private TextBoxOnlyIntOrLetter.MaskedTextBox mtxt_GPRS_UserCode;
-        private TextBoxOnlyIntOrLetter.MaskedTextBox mtxt_GPRS_CompanyName;
-        private TextBoxOnlyIntOrLetter.MaskedTextBox mtxt_GPRS_HertTime;
-        private TextBoxOnlyIntOrLetter.MaskedTextBox mtxt_GPRS_UserNumber3;
-        private TextBoxOnlyIntOrLetter.MaskedTextBox mtxt_GPRS_DomainName;
-        private TextBoxOnlyIntOrLetter.MaskedTextBox mtxt_GPRS_AdminPW;
-        private TextBoxOnlyIntOrLetter.MaskedTextBox mtxt_GPRS_UserNumber2;
-        private TextBoxOnlyIntOrLetter.MaskedTextBox mtxt_GPRS_UserNumber1;
-        private TextBoxOnlyIntOrLetter.MaskedTextBox mtxt_GPRS_ServiceCenter;
-        private IPAddressControl mtxt_LocalIP_GPRS;
-        private SheetView fpGPRS_Sheet1;
-        private System.Windows.Forms.CheckBox chk_LoadCruve;
-        private System.Windows.Forms.CheckBox chk_Record;
-        private System.Windows.Forms.CheckBox chk_Timing;
-        private System.Windows.Forms.CheckBox chk_Count;
-        private System.Windows.Forms.CheckBox chk_Event;
-        private System.Windows.Forms.CheckBox chk_Max;
-        private System.Windows.Forms.CheckBox chk_Demand;
-        private System.Windows.Forms.CheckBox chk_Epq;
-        private System.Windows.Forms.Button btn_Clear;
-        private SheetView sheetView2;
-        private TabPage tp_Holiday;
 
         private void btn_Clear_Click(object sender, EventArgs e)
         {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Language;
-using Jalvinor.Communication;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 using BaseData;

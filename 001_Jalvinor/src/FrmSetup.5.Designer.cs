@@ -7,7 +7,7 @@ using System.Collections.Generic;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 using FarPoint.Win.Spread.Model;
-using TextBoxOnlyIntOrLetter;
+using MaskedTextBox = TextBoxOnlyIntOrLetter.MaskedTextBox;
 
 namespace Jalvinor
 {

@@ -10,11 +10,9 @@ namespace Jalvinor
 {
     public partial class FrmSetup : Form
     {
-        Ini ini = new Ini();
 
         #region 高级DO设置
 
-        private bool blGetDOStatus = false;
 
         private void fpDO_ComboSelChange(object sender, EditorNotifyEventArgs e)
         {

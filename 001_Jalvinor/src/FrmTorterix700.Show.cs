@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using FarPoint.Win.Spread;
 using ZedGraph;
-using Torterix700;
 
 namespace Jalvinor
 {

@@ -2,8 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using FarPoint.Win.Spread;
-using SOEShow;
-using ExportData;
 namespace Jalvinor
 {
     public partial class FrmTorterix700Show : System.Windows.Forms.Form

@@ -7,7 +7,6 @@ using ZedGraph;
 using Language;
 using BaseData;
 using Vectors;
-using Vector = Vectors.Vector;
 
 namespace Jalvinor
 {

@@ -9,7 +9,6 @@ using System.Net.Sockets;
 using FarPoint.Win;
 
 
-using BaseData.Common;
 
 namespace Jalvinor
 {

@@ -1,5 +1,4 @@
 using BaseData;
-using MyUserControl;
 using Language;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;

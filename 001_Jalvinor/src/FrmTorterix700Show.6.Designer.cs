@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using BaseData.model;
 using Language;
 using Microsoft.Win32;
-using BaseData.BaseData;
 
 namespace Jalvinor
 {

@@ -8,12 +8,9 @@ using ZedGraph;
 using System.Net.Sockets;
 using System.Collections.Generic;
 using System.Windows;
-using HKGSocket;
-using MaskedTextBox;
 using Vectors;
 using Language;
 using BaseData;
-using Config;
  
  
 namespace Jalvinor
