@@ -3762,6 +3762,8 @@ namespace BaseData
                     {
                         sc.Send(newMessage);
                         Thread.Sleep(iSendWaitReceive);
+                        // The device echoes the frame: read it, or the next request takes it as its answer
+                        sc.Receive(new byte[1024]);
                     }
                     else
                     {
@@ -3769,6 +3771,7 @@ namespace BaseData
                         {
                             sc.Send(newMessage);
                             Thread.Sleep(iSendWaitReceive);
+                            sc.Receive(new byte[1024]);
                         }
                         else
                         {
@@ -3817,8 +3820,9 @@ namespace BaseData
                         Thread.Sleep(iSendWaitReceive);
                         byte[] byteResponse = new byte[1024];
                         int k = sc.Receive(byteResponse);
-                        bResposeData = new byte[k];
-                        Array.Copy(byteResponse, bResposeData, k);
+                        // The answer without its MBAP header, ending with the sent frame's 2 empty CRC slots
+                        bResposeData = new byte[k - 4];
+                        Array.Copy(byteResponse, 6, bResposeData, 0, k - 6);
                         modbusStatus = "Write successed";
                     }
                     else
@@ -3829,8 +3833,8 @@ namespace BaseData
                             Thread.Sleep(iSendWaitReceive);
                             byte[] byteResponse = new byte[1024];
                             int k = sc.Receive(byteResponse);
-                            bResposeData = new byte[k];
-                            Array.Copy(byteResponse, bResposeData, k);
+                            bResposeData = new byte[k - 4];
+                            Array.Copy(byteResponse, 6, bResposeData, 0, k - 6);
                             modbusStatus = "Write successed";
                         }
                         else
