@@ -111,9 +111,7 @@ def listen_tcp(server):
         threading.Thread(target=serve_tcp, args=(conn,), daemon=True).start()
 
 
-def serve_serial(path):
-    fd = os.open(path, os.O_RDWR | os.O_NOCTTY)
-    tty.setraw(fd)
+def serve_serial(fd):
     while True:
         select.select([fd], [], [])
         frame = b""
@@ -144,7 +142,9 @@ if args.port is not None:
     print("tcp 127.0.0.1:%d" % server.getsockname()[1], flush=True)
     threading.Thread(target=listen_tcp, args=(server,), daemon=True).start()
 if args.serial:
+    fd = os.open(args.serial, os.O_RDWR | os.O_NOCTTY)
+    tty.setraw(fd)
     print("serial " + args.serial, flush=True)
-    serve_serial(args.serial)
+    serve_serial(fd)
 else:
     threading.Event().wait()
