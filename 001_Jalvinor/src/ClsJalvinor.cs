@@ -56,8 +56,8 @@ namespace Jalvinor
     // 最新DSP数据结构
     public class ClsJalvinor
     {
-        public float Frequency;
-        public float Energy;
+        public float F1;
+        public float Es;
         public int WifiStatus;
         public int GprsSignal;
         public float Deviation_F;
@@ -117,16 +117,16 @@ namespace Jalvinor
         /// <summary>
         /// 实时数据部分
         /// </summary>
-        public float[,] VoltageRms = new float[2, 3];               // 0x3010~0x3015：三相三线电压1(2个额定电压等级) 
-        public float[] CurrentRms = new float[4];                   // 0x3016~0x3019：A-C 相电流1 + Intn 电流1
-        public float[] ActivePower = new float[4];                  // 0x301A~0x301D：x1, y2, z1, j1
-        public float[] ReactivePower = new float[4];                // 0x301E~0x3021：x1, y2, z1, j1
-        public float[] ApparentPower = new float[4];                // 0x3022~0x3025：x1, y2, z1, j1
-        public float[] PowerFactor = new float[4];                  // 0x3026~0x3029：x1, y2, z1, j1
-        public float[,] EnergyPq = new float[2, 2];                 // 0x302A~0x302B：正反向有功电能1, 正反向无功电能1
+        public float[,] U1 = new float[2, 3];               // 0x3010~0x3015：三相三线电压1(2个额定电压等级) 
+        public float[] I1 = new float[4];                   // 0x3016~0x3019：A-C 相电流1 + Intn 电流1
+        public float[] P1 = new float[4];                  // 0x301A~0x301D：x1, y2, z1, j1
+        public float[] Q1 = new float[4];                // 0x301E~0x3021：x1, y2, z1, j1
+        public float[] S1 = new float[4];                // 0x3022~0x3025：x1, y2, z1, j1
+        public float[] PF1 = new float[4];                  // 0x3026~0x3029：x1, y2, z1, j1
+        public float[,] Epq1 = new float[2, 2];                 // 0x302A~0x302B：正反向有功电能1, 正反向无功电能1
         public float[] Eq_4Quadrant1 = new float[4];                // 0x302C~0x302F：Q1, Q2, Q3, Q4
-        public float[,] FirmwareEnergyPq = new float[2, 2];         // 0x3030~0x3031：总烧表正反向有功电能, 总烧表正反向无功电能
-        public float[,,] EnergyPqPhase = new float[2, 2, 3];        // 正向/反向有无功电能A/B/C相
+        public float[,] FWEpq = new float[2, 2];         // 0x3030~0x3031：基波正反向有功电能, 基波正反向无功电能
+        public float[,,] EpqABC = new float[2, 2, 3];        // 正向/反向有无功电能A/B/C相
         /// <summary>
         /// The middle dimension has 13 slots and the last 5. Per the address range, each slot holds
         /// positive and negative active and reactive energy.
@@ -151,7 +151,7 @@ namespace Jalvinor
 
         // 最大4种
         public decimal[, ,] AoValue = new decimal[4, 2, 2];         // 双AO的数值
-        public int[,] PtParameters = new int[4, 2];                 // PT, CT, Un, In
+        public int[,] Pt = new int[4, 2];                 // PT100 温度 [模块][通道] (0.1 ℃, 32767 = 无)
         public long[,] DiPulse = new long[4, 4];                    // 脉冲计数值(最多存在4个模块8个DI口)
         // 最大2个
         public string[] DpStatus = { "0000000000000000", "0000000000000000" }; // 双DP的端口情况
@@ -168,8 +168,8 @@ namespace Jalvinor
         public float[,] F_MaxMin = new float[4, 2];                   // 频率　[模块数][运行与遥测测量][最大值]
         public float[, ,,] THD_MaxMin = new float[4, 2, 2, 3];       // 2全部谐波含有率与``畸变性畸变率的最大值
         public float[,] Demand_Value = new float[6, 6];              // 6三相 Pb Qb Sb Pp Qp Sp 2路
-        public short[] TotalDemandDistortion = new short[3];        // 总谐波电流成分同负载最大电流的比[分路个数]
-        public float[,] PmziValues = new float[2, 4];              // 模块正反向有功，正反向无功有功，无功不平衡度
+        public short[] TDD = new short[3];        // 总谐波电流成分同负载最大电流的比[分路个数]
+        public float[,] PMZI = new float[2, 4];              // 模块正反向有功，正反向无功有功，无功不平衡度
         public float[] Avg_UIPQS = new float[6];                   // 平均运行参数
         public float[,] Deviation_U = new float[2, 3];               // 三相偏差度
         public float[,,] FRHR = new float[2, 2, 3];                 // 频率和各次谐波畸变率
@@ -188,8 +188,8 @@ namespace Jalvinor
         /// </summary>
         public decimal[] Percent_Load = new decimal[1];
 
-        public decimal[,] TotalHarmonicDistortion = new decimal[2, 3];   // 谐波含有率与畸变率 总路使用
-        public decimal[, ,] HarmonicRecords = new decimal[63, 2, 3];     // 各次谐波畸变率 总路使用
+        public decimal[,] THD = new decimal[2, 3];   // 谐波含有率与畸变率 总路使用
+        public decimal[, ,] HR = new decimal[63, 2, 3];     // 各次谐波畸变率 总路使用
         /// <summary>
         /// 校表数据部分
         /// </summary>

@@ -59,7 +59,7 @@ namespace Jalvinor
                         // command.
                         if ((System.Windows.Forms.DialogResult.OK == (System.Windows.Forms.MessageBox.Show(ini.ReadValue("Message", "ConnectWithCalibrationSingal") + "\r\n380V/5A/1.0", "", (System.Windows.Forms.MessageBoxButtons.OKCancel), System.Windows.Forms.MessageBoxIcon.Question))))
                         {
-                            if (!(Jalvinor.SetUIZeroCalibration(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, GlobalClass.strAddress, ref strCalibrationvalue)))
+                            if (!(SharingFunction.SetUIZeroCalibration(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, GlobalClass.strAddress, ref strCalibrationvalue)))
                             {
                                 System.Windows.Forms.MessageBox.Show(ini.ReadValue("Message", "FailToCalibrateVoltageOrCurrentToZero"));
                             }
@@ -70,7 +70,7 @@ namespace Jalvinor
                     case "btn_UIFull":
                         if ((System.Windows.Forms.DialogResult.OK == (MessageBox.Show(ini.ReadValue("Message", "ConnectWithCalibrationSingal") + "\r\n380V/5A/1.0", "", (System.Windows.Forms.MessageBoxButtons.OKCancel), System.Windows.Forms.MessageBoxIcon.Question))))
                         {
-                            if (!(Jalvinor.SetUIFullCalibration(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, GlobalClass.strAddress, ref strCalibrationvalue)))
+                            if (!(SharingFunction.SetUIFullCalibration(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, GlobalClass.strAddress, ref strCalibrationvalue)))
                             {
                                 System.Windows.Forms.MessageBox.Show(ini.ReadValue("Message", "FailToCalibrateVoltageOrCurrentToFull"));
                             }
@@ -81,7 +81,7 @@ namespace Jalvinor
                     case "btn_PS":
                         if (System.Windows.Forms.DialogResult.OK == (System.Windows.Forms.MessageBox.Show(ini.ReadValue("Message", "ConnectWithCalibrationSingal") + "\r\n380V/5A/1.0", "", (System.Windows.Forms.MessageBoxButtons.OKCancel), System.Windows.Forms.MessageBoxIcon.Question)))
                         {
-                            if (!Jalvinor.SetPSCalibration(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, GlobalClass.strAddress, ref strCalibrationvalue))
+                            if (!SharingFunction.SetPSCalibration(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, GlobalClass.strAddress, ref strCalibrationvalue))
                             {
                                 System.Windows.Forms.MessageBox.Show(ini.ReadValue("Message", "FailToCalibrateTheCoefficientOfPS"));
                             }
@@ -94,7 +94,7 @@ namespace Jalvinor
                         // skips the command as in the other cases. 0.0L matches the 90° in the
                         // button text, since cos 90° = 0.
                         if (System.Windows.Forms.DialogResult.OK == (System.Windows.Forms.MessageBox.Show(ini.ReadValue("Message", "ConnectWithCalibrationSingal") + "\r\n380V/5A/0.0L", "", (System.Windows.Forms.MessageBoxButtons.OKCancel), System.Windows.Forms.MessageBoxIcon.Question)))
-                            if (!(Jalvinor.SetQCalibration(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, GlobalClass.strAddress, ref strCalibrationvalue)))
+                            if (!(SharingFunction.SetQCalibration(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, GlobalClass.strAddress, ref strCalibrationvalue)))
                             {
                                 System.Windows.Forms.MessageBox.Show(ini.ReadValue("Message", "FailToCalibrateTheCoefficientOfQ"));
                             }
@@ -105,7 +105,7 @@ namespace Jalvinor
                         // 0.5L matches the 60° in the button text, since cos 60° = 0.5.
                         if (System.Windows.Forms.DialogResult.OK == (MessageBox.Show(ini.ReadValue("Message", "ConnectWithCalibrationSingal") + "\r\n380V/5A/0.5L", "", (System.Windows.Forms.MessageBoxButtons.OKCancel), System.Windows.Forms.MessageBoxIcon.Question)))
                         {
-                            if (!Jalvinor.SetPhasicCalibration(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, GlobalClass.strAddress, ref strCalibrationvalue))
+                            if (!SharingFunction.SetPhasicCalibration(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, GlobalClass.strAddress, ref strCalibrationvalue))
                             {
                                 System.Windows.Forms.MessageBox.Show(ini.ReadValue("Message", "FailToCalibratePhase"));
                             }
@@ -116,7 +116,7 @@ namespace Jalvinor
                     case "btn_ACSave":
                         // Saving needs no source applied, so there is no confirmation prompt here,
                         // unlike steps 1 to 5.
-                        if (!Jalvinor.SetSaveCalibration(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, GlobalClass.strAddress, ref strCalibrationvalue))
+                        if (!SharingFunction.SetSaveCalibration(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, GlobalClass.strAddress, ref strCalibrationvalue))
                         {
                             System.Windows.Forms.MessageBox.Show(ini.ReadValue("Message", "FailToSave"));
                         }

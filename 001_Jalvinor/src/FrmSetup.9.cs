@@ -33,7 +33,7 @@ namespace Jalvinor
                             // own. Cancel skips the calibration entirely.
                             if (DialogResult.OK == MessageBox.Show(ini.ReadValue("Message", "ConnectWithCalibrationSingal") + "\r\n380V/5A/1.0", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Question))
                             {
-                                if (!Jalvinor.SetUIZeroCalibration(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, GlobalClass.strAddress, ref strMessage))
+                                if (!SharingFunction.SetUIZeroCalibration(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, GlobalClass.strAddress, ref strMessage))
                                 {
                                     
                                     MessageBox.Show(ini.ReadValue("Message", "FailToCalibrateVoltageOrCurrentToZero"));
@@ -46,7 +46,7 @@ namespace Jalvinor
                         {
                             if (DialogResult.OK == MessageBox.Show(ini.ReadValue("Message", "ConnectWithCalibrationSingal") + "\r\n380V/5A/1.0", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Question))
                             {
-                                if (!Jalvinor.SetUIFullCalibration(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, GlobalClass.strAddress, ref strMessage))
+                                if (!SharingFunction.SetUIFullCalibration(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, GlobalClass.strAddress, ref strMessage))
                                 {
                                     
                                     MessageBox.Show(ini.ReadValue("Message", "FailToCalibrateVoltageOrCurrentToFull"));
@@ -59,7 +59,7 @@ namespace Jalvinor
                         {
                             if (DialogResult.OK == MessageBox.Show(ini.ReadValue("Message", "ConnectWithCalibrationSingal") + "\r\n380V/5A/1.0", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Question))
                             {
-                                if (!Jalvinor.SetPSCalibration(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, GlobalClass.strAddress, ref strMessage))
+                                if (!SharingFunction.SetPSCalibration(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, GlobalClass.strAddress, ref strMessage))
                                 {
                                     
                                     MessageBox.Show(ini.ReadValue("Message", "FailToCalibrateTheCoefficientOfPS"));
@@ -71,7 +71,7 @@ namespace Jalvinor
                         {
                             if (DialogResult.OK == MessageBox.Show(ini.ReadValue("Message", "ConnectWithCalibrationSingal") + "\r\n380V/5A/0.0L", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Question))
                             {
-                                if (!Jalvinor.SetQCalibration(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, GlobalClass.strAddress,  ref strMessage))
+                                if (!SharingFunction.SetQCalibration(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, GlobalClass.strAddress,  ref strMessage))
                                 {
                                     
                                     MessageBox.Show(ini.ReadValue("Message", "FailToCalibrateTheCoefficientOfQ"));
@@ -83,7 +83,7 @@ namespace Jalvinor
                         {
                             if (DialogResult.OK == MessageBox.Show(ini.ReadValue("Message", "ConnectWithCalibrationSingal") + "\r\n380V/5A/0.5L", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Question))
                             {
-                                if (!Jalvinor.SetPhasicCalibration(GlobalClass.strIP, GlobalClass.iPort,GlobalClass.strPortName,GlobalClass.iBaudRate,GlobalClass.iDataBits,GlobalClass.strParity,GlobalClass.strStopBits,GlobalClass.iWriteTimeOut,GlobalClass.iReadTimeOut,GlobalClass.strAddress, ref strMessage))
+                                if (!SharingFunction.SetPhasicCalibration(GlobalClass.strIP, GlobalClass.iPort,GlobalClass.strPortName,GlobalClass.iBaudRate,GlobalClass.iDataBits,GlobalClass.strParity,GlobalClass.strStopBits,GlobalClass.iWriteTimeOut,GlobalClass.iReadTimeOut,GlobalClass.strAddress, ref strMessage))
                                 {
                                     MessageBox.Show(ini.ReadValue("Message", "FailToCalibratePhase"));
                                 }
@@ -95,7 +95,7 @@ namespace Jalvinor
                         {
                             // Saving runs without a confirmation prompt and is the only case that
                             // reports success.
-                            if(Jalvinor.SetSaveCalibration(GlobalClass.strIP, GlobalClass.iPort,GlobalClass.strPortName,GlobalClass.iBaudRate,GlobalClass.iDataBits,GlobalClass.strParity,GlobalClass.strStopBits,
+                            if(SharingFunction.SetSaveCalibration(GlobalClass.strIP, GlobalClass.iPort,GlobalClass.strPortName,GlobalClass.iBaudRate,GlobalClass.iDataBits,GlobalClass.strParity,GlobalClass.strStopBits,
                                 GlobalClass.iWriteTimeOut,GlobalClass.iReadTimeOut,GlobalClass.strAddress,ref strMessage))
                             {
                                 MessageBox.Show(ini.ReadValue("Message", "SaveSuccessfully"));

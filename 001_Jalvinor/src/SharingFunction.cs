@@ -14,6 +14,22 @@ namespace Jalvinor
     public class SharingFunction
     {
         /// <summary>
+        /// 清除操作码: byte 3 of the 0x0E 0xA9 frame that Reset(…, int iType, …) sends. The codes match
+        /// Jalvinor.SetClear (1 energy, 2 demand, 3 extremes, 4 event log, 5 SOE, 6 alarm records);
+        /// all is 0x0F as in the 0x0E 0xA5 reset frame, and 0 selects nothing.
+        /// </summary>
+        public enum OperatingCode_Enum
+        {
+            Arbitrage_Optional = 0,
+            Reset_EE = 1,
+            Reset_Demand = 2,
+            Reset_MaxValue = 3,
+            Reset_EventLog = 4,
+            Reset_SOELog = 5,
+            Reset_WarningLog = 6,
+            Reset_All = 0x0F
+        }
+        /// <summary>
         /// 设置DO开关
         /// </summary>
         /// <param name="strIP"></param>
