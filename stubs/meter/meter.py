@@ -84,6 +84,11 @@ def bank(pdu):
                 out += bytes([1 + 2 * length, 6]) + b"".join(struct.pack(">H", w) for w in words)
             return bytes([fc, len(out)]) + out
         if fc == 0x0E:
+            # clock frame 0E A3 00 yy MM dd HH mm ss: the clock registers 0x2010.. (year, month,
+            # day, hour, minute, second) that the program reads back (Jalvinor.GetDateTime)
+            if pdu[1] == 0xA3:
+                for i, v in enumerate([2000 + pdu[3]] + list(pdu[4:9])):
+                    registers[0x2010 + i] = v
             return pdu
     return bytes([fc | 0x80, 1])
 
