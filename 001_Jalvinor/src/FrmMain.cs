@@ -80,7 +80,11 @@ namespace Jalvinor
                 frmPage.Close();
             frmPage = frm;
             frm.MdiParent = this;
+            frm.StartPosition = FormStartPosition.Manual;
+            frm.Location = Point.Empty;
             frm.Show();
+            // 主窗体放得下页面
+            ClientSize = new Size(Math.Max(ClientSize.Width, frm.Width + 4), Math.Max(ClientSize.Height, frm.Height + menuStrip1.Height + 4));
         }
 
         private void tsmi_Page_Click(object sender, EventArgs e)
@@ -212,6 +216,7 @@ namespace Jalvinor
             this.MainMenuStrip = this.menuStrip1;
             this.Name = "FrmMain";
             this.StartPosition = FormStartPosition.CenterScreen;
+            this.WindowState = FormWindowState.Maximized;
             this.Text = "Jalvinor";
             this.FormClosing += new FormClosingEventHandler(this.FrmMain_FormClosing);
             this.Load += new EventHandler(this.FrmMain_Load);
