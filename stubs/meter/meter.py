@@ -9,7 +9,7 @@
 #   socat -d -d pty,raw,echo=0,link=/tmp/X pty,raw,echo=0,link=/tmp/Y
 # Usage: meter.py REGISTERS [--port PORT] [--serial PATH] [--address N]
 # It answers frames to its address, and to 0 and 255, which the program uses for everyone.
-import argparse, os, re, select, socket, struct, threading, tty
+import argparse, contextlib, os, re, select, socket, struct, threading, tty
 
 lock = threading.Lock()
 registers, coils, records = {}, {}, {}
@@ -98,7 +98,7 @@ def addressed(unit):
 
 
 def serve_tcp(conn):
-    with conn:
+    with conn, contextlib.suppress(ConnectionError):
         while True:
             head = conn.recv(6, socket.MSG_WAITALL)
             if len(head) < 6:

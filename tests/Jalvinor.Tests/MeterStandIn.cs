@@ -47,9 +47,10 @@ namespace Jalvinor.Tests
         public string SerialPath { get; private set; }
 
         /// <summary>
-        /// Starts socat and the stand-in with a register file of the given text (format: stubs/meter/registers.txt)
+        /// Starts socat and the stand-in with a register file of the given text (format: stubs/meter/registers.txt),
+        /// on the given TCP port (0: a free one)
         /// </summary>
-        public static MeterStandIn Start(string strRegisters)
+        public static MeterStandIn Start(string strRegisters, int iPort = 0)
         {
             MeterStandIn standIn = new MeterStandIn();
             try
@@ -63,7 +64,7 @@ namespace Jalvinor.Tests
                 standIn.socat = Run("socat", "pty,raw,echo=0,link=" + strMeterEnd + " pty,raw,echo=0,link=" + standIn.SerialPath);
                 for (int i = 0; i < 100 && !(File.Exists(strMeterEnd) && File.Exists(standIn.SerialPath)); i++)
                     Thread.Sleep(50);
-                standIn.meter = Run("python3", "\"" + Script() + "\" \"" + strFile + "\" --port 0 --serial \"" + strMeterEnd + "\"");
+                standIn.meter = Run("python3", "\"" + Script() + "\" \"" + strFile + "\" --port " + iPort + " --serial \"" + strMeterEnd + "\"");
                 // The stand-in prints "tcp 127.0.0.1:PORT", then "serial PATH" when it listens
                 string strLine = standIn.meter.StandardOutput.ReadLine();
                 standIn.TcpPort = int.Parse(strLine.Substring(strLine.LastIndexOf(':') + 1));
