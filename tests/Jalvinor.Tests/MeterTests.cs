@@ -12,7 +12,7 @@ namespace Jalvinor.Tests
         // What the main window does once at start on TCP: GlobalClass.mdbsTcpIP.Open(ip, port)
         private static void OpenTcp(MeterStandIn meter)
         {
-            ModbusTCPIP tcp = (ModbusTCPIP)typeof(SharingFunction).Assembly.GetType("Jalvinor.GlobalClass").GetField("mdbsTcpIP").GetValue(null);
+            ModbusTCPIP tcp = GlobalClass.mdbsTcpIP;
             Assert.True(tcp.Open("127.0.0.1", meter.TcpPort), tcp.modbusStatus);
         }
 
