@@ -4,6 +4,9 @@ using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
+// The forms share Mono's one WinForms driver and libgdiplus, which are not safe from two test threads at once
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Jalvinor.Tests
 {
     // The start, the mode switch and the log, as the main window joins them
