@@ -28,12 +28,16 @@ namespace Jalvinor
             // A timeout of 0 tests the mutex without waiting; ifRun is true when another instance
             // already holds it.
             bool ifRun = !mutex.WaitOne(0, false);
+            // Mono keeps a named mutex inside its process; a lock on a file in the temp folder is seen by every copy.
+            System.IO.FileStream fsRun = new System.IO.FileStream(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Jalvinor.run"), System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite, System.IO.FileShare.ReadWrite);
+            try { fsRun.Lock(0, 1); } catch (System.IO.IOException) { ifRun = true; }
             if (!ifRun)
             {
                 SwithFactoryOrUserModel s = new SwithFactoryOrUserModel();
                 // Mode must be known before FrmMain is constructed.
                 GlobalClass.blUserModel = s.ReadModel();
                 Application.Run(new FrmMain());
+                GC.KeepAlive(fsRun);
             }
             else
             {
