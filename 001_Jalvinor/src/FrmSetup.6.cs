@@ -86,15 +86,15 @@ namespace Jalvinor
 
                 //Adjusted holiday
                 string strPublicHoliday = "";
-                // The first 20 rows of column 0 are adjusted holidays in year-month-day form. For
+                // The 60 rows of column 1 are adjusted holidays in year-month-day form. For
                 // example, "2024-05-01" stores year 24, month 5, day 1, because the year keeps
                 // only its last two digits through % 100.
-                for (int i = 0; i < 20; i++)
+                for (int i = 0; i < 60; i++)
                 {
                     // Text is used rather than Value so the cell's displayed date string is what
                     // gets split. A cell without two '-' separators throws on sDay[2] and aborts
                     // the whole write.
-                    strPublicHoliday = fp_ExpenserateHoliday_Sheet1.Cells[i, 0].Text;
+                    strPublicHoliday = fp_ExpenserateHoliday_Sheet1.Cells[i, 1].Text;
                     string[] sDay = strPublicHoliday.Split('-');
                     // The % 100 is applied to the year only. A two-digit year entered by hand
                     // passes through unchanged, e.g. "24" stays 24.
@@ -103,12 +103,12 @@ namespace Jalvinor
                     GlobalClass.clsJalvinor.AdjustHoliday[i, 2] = int.Parse(sDay[2]);
                 }
                 //Public holiday
-                for (int i = 0; i < 60; i++)
+                for (int i = 0; i < 20; i++)
                 {
-                    // Column 1 holds 60 public holidays as month-day pairs with no year. For
-                    // example, "12-25" stores month 12, day 25. Every one of the 60 rows must hold
+                    // Column 0 holds 20 public holidays as month-day pairs with no year. For
+                    // example, "12-25" stores month 12, day 25. Every one of the 20 rows must hold
                     // such text, or int.Parse throws on an empty string.
-                    strPublicHoliday = fp_ExpenserateHoliday_Sheet1.Cells[i, 1].Text;
+                    strPublicHoliday = fp_ExpenserateHoliday_Sheet1.Cells[i, 0].Text;
                     string[] sDay = strPublicHoliday.Split('-');
                     GlobalClass.clsJalvinor.PublicHoliday[i, 0] = int.Parse(sDay[0]);
                     GlobalClass.clsJalvinor.PublicHoliday[i, 1] = int.Parse(sDay[1]);
