@@ -714,7 +714,7 @@ namespace Jalvinor
             this.fpSignalInput_Sheet1.Cells.Get(2, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
             this.fpSignalInput_Sheet1.Cells.Get(2, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             comboBoxCellType1.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            comboBoxCellType1.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.String;
+            comboBoxCellType1.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
             comboBoxCellType1.Items = new string[] {
         "3P4W",
         "3P3W",
@@ -726,7 +726,7 @@ namespace Jalvinor
             this.fpSignalInput_Sheet1.Cells.Get(3, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
             this.fpSignalInput_Sheet1.Cells.Get(3, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             comboBoxCellType2.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            comboBoxCellType2.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.String;
+            comboBoxCellType2.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
             comboBoxCellType2.Items = new string[] {
         "50Hz",
         "60Hz"};

@@ -158,7 +158,7 @@ namespace Jalvinor
                 }
                 comboType1.AutoSearch = FarPoint.Win.AutoSearch.None;
                 comboType1.MaxDrop = 20;
-                comboType1.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Text;
+                comboType1.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
                 comboType1.Editable = false;
                 fpAO_Sheet1.Cells[iRow, 1].CellType = comboType1;
 
@@ -559,7 +559,7 @@ namespace Jalvinor
                         comboType1.Items = new string[] { ini.ReadValue("torterix700", "PosiLink"), ini.ReadValue("torterix700", "AntiLink") };
                         comboType1.AutoSearch = FarPoint.Win.AutoSearch.None;
                         comboType1.MaxDrop = 2;
-                        comboType1.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Text;
+                        comboType1.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
                         comboType1.Editable = false;
                         fpDO_Sheet1.Cells[iRow, 4].CellType = comboType1;
                     }
@@ -678,7 +678,7 @@ namespace Jalvinor
                            "DI X2-1", "DI X2-2", "DI X2-3", "DI X2-4", "DI X3-1", "DI X3-2", "DI X3-3", "DI X3-4","DI X4-1", "DI X4-2", "DI X4-3", "DI X4-4" };
                             comboType2.AutoSearch = FarPoint.Win.AutoSearch.None;
                             comboType2.MaxDrop = 20;
-                            comboType2.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Text;
+                            comboType2.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
                             comboType2.Editable = false;
                             fpDO_Sheet1.Cells[iRow, 3].CellType = comboType2;
                             // Column 4 is an index into the two-item list built above, so any raw

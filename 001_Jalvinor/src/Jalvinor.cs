@@ -349,7 +349,7 @@ namespace Jalvinor
 
         #region 参数设置 (setup groups; Get reads and Set writes the same block)
         /// <summary>
-        /// 信号输入 0x2000, 11 W: ConnectionMode (0 3P4W, 1 3P3W, 2 1P2W), F, U_One (L), U_Two,
+        /// 信号输入 0x2000, 11 W: ConnectionMode (0 3P4W, 1 3P3W, 2 1P2W), F (0 50Hz, 1 60Hz), U_One (L), U_Two,
         /// I_One (L), I_Two, In_One (L), In_Two
         /// </summary>
         public static bool GetSignalInput(string strIP, int iPort, string portName, int baudRate, int databits, string parity, string stopBits, int iWriteTimeOut, int iReadTimeOut, string strDeviceAddress, ClsJalvinor cls, ref string strMsg)
