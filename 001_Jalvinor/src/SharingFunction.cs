@@ -1229,8 +1229,7 @@ namespace Jalvinor
             }
         }
         /// <summary>
-        /// Sends step 05 with the shared calibration frame layout. On the serial path, Close is not
-        /// called after the send, so the port remains open when this method returns.
+        /// Sends step 05 with the shared calibration frame layout.
         /// </summary>
         public static bool SetSaveCalibration(string strIP, int iPort, string portName, int baudRate, int databits, string parity, string stopBits, int iWriteTimeOut, int iReadTimeOut, string strDeviceAddress, ref string strMsg)
         {
@@ -1266,6 +1265,11 @@ namespace Jalvinor
                         {
                             bResult = GlobalClass.ModbusRtu.SendCalibration(bSendData);
                             strMsg = GlobalClass.ModbusRtu.modbusStatus;
+                            if (!GlobalClass.ModbusRtu.Close())
+                            {
+                                strMsg = GlobalClass.ModbusRtu.modbusStatus;
+                                return false;
+                            }
                             return bResult;
                         }
                         strMsg = GlobalClass.ModbusRtu.modbusStatus;
