@@ -331,9 +331,9 @@ namespace Jalvinor
                         // therefore gives "" and throws FormatException. Cells filled before that
                         // point keep their new values, and cells after it keep their old ones, so
                         // a failed load can leave the form partly updated.
-                        fpSystem_Sheet1.Cells[4, 0].Value = int.Parse(XmlHelper.Read(strPath, "/Meter/Parameter/OpenDisplayInterface", ""));
+                        fpSystem_Sheet1.Cells[4, 0].Value = XmlHelper.Read(strPath, "/Meter/Parameter/OpenDisplayInterface", "");
                         fpSystem_Sheet1.Cells[5, 0].Value = int.Parse(XmlHelper.Read(strPath, "/Meter/Parameter/Language", ""));
-                        fpSystem_Sheet1.Cells[6, 0].Value = int.Parse(XmlHelper.Read(strPath, "/Meter/Parameter/Light", ""));
+                        fpSystem_Sheet1.Cells[6, 0].Value = XmlHelper.Read(strPath, "/Meter/Parameter/Light", "");
                         fpSystem_Sheet1.Cells[7, 0].Value = int.Parse(XmlHelper.Read(strPath, "/Meter/Parameter/LithtingTime", ""));
                         fpSystem_Sheet1.Cells[8, 0].Value = int.Parse(XmlHelper.Read(strPath, "/Meter/Parameter/SaveInterval", ""));
                         // The stored ConnectionMode is used directly as a combo index and must
@@ -359,7 +359,7 @@ namespace Jalvinor
                             // different decimal separator may fail to parse here, or may parse to
                             // a different number.
                             fpAO_Sheet1.Cells[i, 2].Value = decimal.Parse(XmlHelper.Read(strPath, "/Meter/Parameter/AO_Limit" + (i + 1), ""));
-                            fpAO_Sheet1.Cells[i, 3].Value = decimal.Parse(XmlHelper.Read(strPath, "/Meter/Parameter/AO_Upper" + (i + 1), ""));
+                            fpAO_Sheet1.Cells[i, 4].Value = decimal.Parse(XmlHelper.Read(strPath, "/Meter/Parameter/AO_Upper" + (i + 1), ""));
                         }
 
                         // The 16 digital inputs use 0-based keys, DI_0 to DI_15, unlike the
@@ -431,7 +431,7 @@ namespace Jalvinor
                         // WiFi sheet rows 8, 9, 11 and 12 are filled here. The rows in between are
                         // not written by this method.
                         fpWiFi_Sheet1.Cells[8, 0].Value = int.Parse(XmlHelper.Read(strPath, "/Meter/Parameter/WiFi_Type", ""));
-                        fpWiFi_Sheet1.Cells[9, 0].Value = int.Parse(XmlHelper.Read(strPath, "/Meter/Parameter/WiFi_EncryptionMode", ""));
+                        fpWiFi_Sheet1.Cells[10, 0].Value = int.Parse(XmlHelper.Read(strPath, "/Meter/Parameter/WiFi_EncryptionMode", ""));
                         mtxt_SSID.Text = XmlHelper.Read(strPath, "/Meter/Parameter/WiFi_SSID", "");
                         fpWiFi_Sheet1.Cells[11, 0].Value = int.Parse(XmlHelper.Read(strPath, "/Meter/Parameter/WiFi_WEP_PW_Length", ""));
                         fpWiFi_Sheet1.Cells[12, 0].Value = int.Parse(XmlHelper.Read(strPath, "/Meter/Parameter/WiFi_I01", ""));

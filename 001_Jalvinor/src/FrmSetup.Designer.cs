@@ -50,7 +50,7 @@ namespace Jalvinor
                                 BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "AO_Project" + (i + 1).ToString(), "", fpAO_Sheet1.Cells[i, 0].Value != null ? fpAO_Sheet1.Cells[i, 0].Value.ToString() : "-1");
                                 BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "AO_Model" + (i + 1).ToString(), "", fpAO_Sheet1.Cells[i, 1].Value != null ? fpAO_Sheet1.Cells[i, 1].Value.ToString() : "-1");
                                 BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "AO_Limit" + (i + 1).ToString(), "", fpAO_Sheet1.Cells[i, 2].Value != null ? fpAO_Sheet1.Cells[i, 2].Value.ToString() : "-1");
-                                BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "AO_Upper" + (i + 1).ToString(), "", fpAO_Sheet1.Cells[i, 3].Value != null ? fpAO_Sheet1.Cells[i, 3].Value.ToString() : "-1");
+                                BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "AO_Upper" + (i + 1).ToString(), "", fpAO_Sheet1.Cells[i, 4].Value != null ? fpAO_Sheet1.Cells[i, 4].Value.ToString() : "-1");
                             }
                             //DI设置
                             for (int i = 0; i < 16; i++)
@@ -93,13 +93,13 @@ namespace Jalvinor
                             BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "WiFi_DHCP", "", fpWiFi_Sheet1.Cells[0, 0].Value != null ? fpWiFi_Sheet1.Cells[0, 0].Value.ToString() : "-1");
                             BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "WiFi_ConnType", "", fpWiFi_Sheet1.Cells[1, 0].Value != null ? fpWiFi_Sheet1.Cells[1, 0].Value.ToString() : "-1");
                             BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "WiFi_Port", "", fpWiFi_Sheet1.Cells[2, 0].Value != null ? fpWiFi_Sheet1.Cells[2, 0].Value.ToString() : "-1");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "WiFi_LocalIP", "", mtxt_RemoteIP_Wifi.Text);
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "WiFi_RemoteIP", "", mtxt_LocalIP_Wifi.Text);
+                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "WiFi_LocalIP", "", mtxt_LocalIP_Wifi.Text);
+                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "WiFi_RemoteIP", "", mtxt_RemoteIP_Wifi.Text);
                             BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "WiFi_SubnetMask", "", mtxt_SubnetMask_Wifi.Text);
                             BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "WiFi_Gateway", "", mtxt_Gateway_Wifi.Text);
                             BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "WiFi_MACAdress", "", mtxt_MACAddress_Wifi.Text);
                             BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "WiFi_Type", "", fpWiFi_Sheet1.Cells[8, 0].Value != null ? fpWiFi_Sheet1.Cells[8, 0].Value.ToString() : "-1");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "WiFi_EncryptionMode", "", fpWiFi_Sheet1.Cells[9, 0].Value != null ? fpWiFi_Sheet1.Cells[9, 0].Value.ToString() : "-1");
+                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "WiFi_EncryptionMode", "", fpWiFi_Sheet1.Cells[10, 0].Value != null ? fpWiFi_Sheet1.Cells[10, 0].Value.ToString() : "-1");
                             BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "WiFi_SSID", "", mtxt_SSID.Text.Trim());
                             BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "WiFi_WEP_PW_Length", "", fpWiFi_Sheet1.Cells[11, 0].Value != null ? fpWiFi_Sheet1.Cells[11, 0].Value.ToString() : "-1");
                             BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "WiFi_I01", "", fpWiFi_Sheet1.Cells[12, 0].Value != null ? fpWiFi_Sheet1.Cells[12, 0].Value.ToString() : "-1");
