@@ -177,8 +177,8 @@ namespace Jalvinor
                         shData[0] = 0;
 
                     // Function "16" writes one register at "00FC": 1 when chk_RI5x0 is checked, 0
-                    // when it is not.
-                    if (SharingFunction.GETorSET(GlobalClass.strIP,
+                    // when it is not. Only in factory mode, the one mode that reads it.
+                    if (GlobalClass.blUserModel || SharingFunction.GETorSET(GlobalClass.strIP,
                                                       GlobalClass.iPort,
                                                       GlobalClass.strPortName,
                                                       GlobalClass.iBaudRate,
