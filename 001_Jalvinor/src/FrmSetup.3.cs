@@ -647,15 +647,15 @@ namespace Jalvinor
                         case 43:
                         case 44:
                         case 45:
-                            // One decimal place is shown, but the scale is 0.01. For example, raw
-                            // 1234 becomes 12.34 and is displayed at one decimal.
+                            // Raw values are in tenths (as SetDO writes them), so 1234 is shown as
+                            // 123.4.
                             numType.DecimalPlaces = 1;
                             numType.MaximumValue = 999999;
                             numType.MinimumValue = 0;
                             fpDO_Sheet1.Cells[iRow, 3].CellType = numType;
                             fpDO_Sheet1.Cells[iRow, 4].CellType = numType;
-                            fpDO_Sheet1.Cells[iRow, 3].Value = GlobalClass.clsJalvinor.DO[iRow, 3] * 0.01;
-                            fpDO_Sheet1.Cells[iRow, 4].Value = GlobalClass.clsJalvinor.DO[iRow, 4] * 0.01;
+                            fpDO_Sheet1.Cells[iRow, 3].Value = GlobalClass.clsJalvinor.DO[iRow, 3] * 0.1;
+                            fpDO_Sheet1.Cells[iRow, 4].Value = GlobalClass.clsJalvinor.DO[iRow, 4] * 0.1;
                             break;
                         case 46:
                         case 47:

@@ -633,9 +633,9 @@ namespace Jalvinor
                         else if (j == 3 || j == 4)
                         {
                             // Columns 3 and 4 are scaled by the quantity code in column 2: 0 to 19
-                            // and 42 to 45 use tenths, 20 to 31, 38 and 39 use thousandths, 40, 41
-                            // and 46 to 49 use hundredths, and 50 and all other codes are sent as
-                            // whole values with the fraction cut off.
+                            // and 42 to 45 use tenths, 20 to 31, 38, 39 and 50 to 57 use
+                            // thousandths, 40, 41 and 46 to 49 use hundredths, and all other codes
+                            // are sent as whole values with the fraction cut off.
                             switch (int.Parse(fpDO_Sheet1.Cells[i, 2].Value.ToString()))
                             {
                                 case 0:
@@ -699,8 +699,15 @@ namespace Jalvinor
                                         break;
                                     }
                                 case 50:
+                                case 51:
+                                case 52:
+                                case 53:
+                                case 54:
+                                case 55:
+                                case 56:
+                                case 57:
                                     {
-                                        GlobalClass.clsJalvinor.DO[i, j] = (int)(decimal.Parse(fpDO_Sheet1.Cells[i, j].Value.ToString()));
+                                        GlobalClass.clsJalvinor.DO[i, j] = (int)(decimal.Parse(fpDO_Sheet1.Cells[i, j].Value.ToString()) * 1000);
                                         break;
                                     }
                                 default:
