@@ -288,6 +288,8 @@ namespace Jalvinor
                     // ExpenseRate_Week must hold at least 8 entries.
                     for (int i = 0; i < 8; i++)
                         fp_WeekTariffs_Sheet1.Cells[i, 0].Value = GlobalClass.clsJalvinor.ExpenseRate_Week[i];
+                    // 0x55 = week tariff (index 0), as SetNewExpenseRate writes it
+                    cbo_RateType.SelectedIndex = GlobalClass.clsJalvinor.RateType == 0x55 ? 0 : 1;
                     try
                     {
                         this.nud_day.Value = GlobalClass.clsJalvinor.CopyMeterDateTime[0];

@@ -40,9 +40,8 @@ namespace Jalvinor
                         Manuf[i] = (byte)GlobalClass.clsJalvinor.MBUS_Manuf[i];
                     this.maskedTextBox3.Text = System.Text.Encoding.Default.GetString(Manuf, 0, 4);
 
-                    // If MBUS_Version is an integer type, the division drops the remainder, so 123
-                    // shows as 1.
-                    fpSpread2_Sheet1.Cells[2, 0].Value = GlobalClass.clsJalvinor.MBUS_Version / 100;
+                    // The version is kept ×100, so 123 shows as 1.23.
+                    fpSpread2_Sheet1.Cells[2, 0].Value = GlobalClass.clsJalvinor.MBUS_Version / 100m;
 
                     // Only medium code 2 is given a name; every other code shows the fallback
                     // text.
