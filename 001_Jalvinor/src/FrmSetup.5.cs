@@ -40,9 +40,8 @@ namespace Jalvinor
                         Manuf[i] = (byte)GlobalClass.clsJalvinor.MBUS_Manuf[i];
                     this.maskedTextBox3.Text = System.Text.Encoding.Default.GetString(Manuf, 0, 4);
 
-                    // If MBUS_Version is an integer type, the division drops the remainder, so 123
-                    // shows as 1.
-                    fpSpread2_Sheet1.Cells[2, 0].Value = GlobalClass.clsJalvinor.MBUS_Version / 100;
+                    // The version is kept ×100, so 123 shows as 1.23.
+                    fpSpread2_Sheet1.Cells[2, 0].Value = GlobalClass.clsJalvinor.MBUS_Version / 100m;
 
                     // Only medium code 2 is given a name; every other code shows the fallback
                     // text.
@@ -177,8 +176,8 @@ namespace Jalvinor
                         shData[0] = 0;
 
                     // Function "16" writes one register at "00FC": 1 when chk_RI5x0 is checked, 0
-                    // when it is not.
-                    if (SharingFunction.GETorSET(GlobalClass.strIP,
+                    // when it is not. Only in factory mode, the one mode that reads it.
+                    if (GlobalClass.blUserModel || SharingFunction.GETorSET(GlobalClass.strIP,
                                                       GlobalClass.iPort,
                                                       GlobalClass.strPortName,
                                                       GlobalClass.iBaudRate,
@@ -633,9 +632,9 @@ namespace Jalvinor
                         else if (j == 3 || j == 4)
                         {
                             // Columns 3 and 4 are scaled by the quantity code in column 2: 0 to 19
-                            // and 42 to 45 use tenths, 20 to 31, 38 and 39 use thousandths, 40, 41
-                            // and 46 to 49 use hundredths, and 50 and all other codes are sent as
-                            // whole values with the fraction cut off.
+                            // and 42 to 45 use tenths, 20 to 31, 38, 39 and 50 to 57 use
+                            // thousandths, 40, 41 and 46 to 49 use hundredths, and all other codes
+                            // are sent as whole values with the fraction cut off.
                             switch (int.Parse(fpDO_Sheet1.Cells[i, 2].Value.ToString()))
                             {
                                 case 0:
@@ -699,8 +698,15 @@ namespace Jalvinor
                                         break;
                                     }
                                 case 50:
+                                case 51:
+                                case 52:
+                                case 53:
+                                case 54:
+                                case 55:
+                                case 56:
+                                case 57:
                                     {
-                                        GlobalClass.clsJalvinor.DO[i, j] = (int)(decimal.Parse(fpDO_Sheet1.Cells[i, j].Value.ToString()));
+                                        GlobalClass.clsJalvinor.DO[i, j] = (int)(decimal.Parse(fpDO_Sheet1.Cells[i, j].Value.ToString()) * 1000);
                                         break;
                                     }
                                 default:
