@@ -63,9 +63,6 @@ namespace FarPoint.Win.Spread
         public void BeginInit() { }
         public void EndInit() { Changed(); }
 
-        /// <summary>Counts value and label writes</summary>
-        internal static long writes;
-
         /// <summary>Repaints the control that shows this sheet.</summary>
         internal void Changed()
         {
@@ -80,24 +77,13 @@ namespace FarPoint.Win.Spread
         internal string HeaderText(Cells header, int row, int column, bool auto)
         {
             Cell c = header.Find(row, column);
-            string label = null, number = null;
-            long stamp = 0;
-            if (header == columnHeader.Cells && row == header.Rows.Count - 1)
-            {
-                Column k = Columns.Find(column);
-                if (k != null) { label = k.Label; stamp = k.stamp; }
-                number = auto ? Letters(column) : null;
-            }
-            if (header == rowHeader.Cells && column == header.Columns.Count - 1)
-            {
-                Row r = Rows.Find(row);
-                if (r != null) { label = r.Label; stamp = r.stamp; }
-                number = auto ? (row + 1).ToString() : null;
-            }
-            // The label and the header cell are one text: the one written last shows
-            if (c != null && c.Value != null && (label == null || c.stamp > stamp))
+            if (c != null && c.Value != null)
                 return c.Text;
-            return label ?? number;
+            if (header == columnHeader.Cells && row == header.Rows.Count - 1)
+                return Columns.Find(column)?.Label ?? (auto ? Letters(column) : null);
+            if (header == rowHeader.Cells && column == header.Columns.Count - 1)
+                return Rows.Find(row)?.Label ?? (auto ? (row + 1).ToString() : null);
+            return null;
         }
 
         private static string Letters(int column)
@@ -278,8 +264,6 @@ namespace FarPoint.Win.Spread
         internal readonly int Row, Column;
         private readonly int row2, column2;
         private object value, tag;
-        /// <summary>When the value was last written (SheetView.writes), so a header cell and its row/column label share one text</summary>
-        internal long stamp;
         internal ICellType Type;
         internal Color backColor, foreColor;
         internal bool? locked;
@@ -309,7 +293,7 @@ namespace FarPoint.Win.Spread
         }
 
         /// <summary>The value as stored: read back unchanged.</summary>
-        public object Value { get { return First.value; } set { Each(x => { x.value = value; x.stamp = ++SheetView.writes; }); } }
+        public object Value { get { return First.value; } set { Each(x => x.value = value); } }
 
         /// <summary>The value as its cell type shows it; set, it is parsed by the cell type (kept as text if refused).</summary>
         public string Text
@@ -322,7 +306,6 @@ namespace FarPoint.Win.Spread
                     object v;
                     owner.TypeOf(x.Row, x.Column).TryParse(value, out v);
                     x.value = v;
-                    x.stamp = ++SheetView.writes;
                 });
             }
         }
@@ -481,7 +464,6 @@ namespace FarPoint.Win.Spread
     {
         private readonly SheetView sheet;
         private string label;
-        internal long stamp;
         private float height = 20;
         private bool visible = true;
         private Font font;
@@ -491,7 +473,7 @@ namespace FarPoint.Win.Spread
 
         internal Row(SheetView sheet) { this.sheet = sheet; }
 
-        public string Label { get { return label; } set { label = value; stamp = ++SheetView.writes; sheet.Changed(); } }
+        public string Label { get { return label; } set { label = value; sheet.Changed(); } }
         public float Height { get { return height; } set { height = value; sheet.Changed(); } }
         public bool Visible { get { return visible; } set { visible = value; sheet.Changed(); } }
         public Font Font { get { return font; } set { font = value; sheet.Changed(); } }
@@ -506,7 +488,6 @@ namespace FarPoint.Win.Spread
     {
         private readonly SheetView sheet;
         private string label;
-        internal long stamp;
         internal float width = float.NaN;
         private bool visible = true;
         private Font font;
@@ -517,7 +498,7 @@ namespace FarPoint.Win.Spread
 
         internal Column(SheetView sheet) { this.sheet = sheet; }
 
-        public string Label { get { return label; } set { label = value; stamp = ++SheetView.writes; sheet.Changed(); } }
+        public string Label { get { return label; } set { label = value; sheet.Changed(); } }
         public float Width { get { return width; } set { width = value; sheet.Changed(); } }
         public bool Visible { get { return visible; } set { visible = value; sheet.Changed(); } }
         public Font Font { get { return font; } set { font = value; sheet.Changed(); } }
