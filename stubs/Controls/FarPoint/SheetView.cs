@@ -361,7 +361,7 @@ namespace FarPoint.Win.Spread
         {
             Row r = Find(index);
             if (r == null)
-                map[index] = r = new Row(sheet);
+                map[index] = r = new Row(sheet) { rows = this, index = index };
             return r;
         }
 
@@ -420,7 +420,7 @@ namespace FarPoint.Win.Spread
         {
             Column c = Find(index);
             if (c == null)
-                map[index] = c = new Column(sheet);
+                map[index] = c = new Column(sheet) { columns = this, index = index };
             return c;
         }
 
@@ -471,9 +471,19 @@ namespace FarPoint.Win.Spread
         internal CellHorizontalAlignment? horizontal;
         internal CellVerticalAlignment? vertical;
 
+        internal Rows rows;
+        internal int index;
+
         internal Row(SheetView sheet) { this.sheet = sheet; }
 
-        public string Label { get { return label; } set { label = value; sheet.Changed(); } }
+        /// <summary>The row header's last column shows the label: setting it replaces that header cell's text.</summary>
+        public string Label { get { return label; } set { label = value; if (rows == sheet.RowHeader.Cells.Rows) Forget(sheet.RowHeader.Cells.Find(index, sheet.RowHeader.ColumnCount - 1)); sheet.Changed(); } }
+        internal static void Forget(Cell header)
+        {
+            if (header != null)
+                header.Value = null;
+        }
+
         public float Height { get { return height; } set { height = value; sheet.Changed(); } }
         public bool Visible { get { return visible; } set { visible = value; sheet.Changed(); } }
         public Font Font { get { return font; } set { font = value; sheet.Changed(); } }
@@ -496,9 +506,13 @@ namespace FarPoint.Win.Spread
         internal CellHorizontalAlignment? horizontal;
         internal CellVerticalAlignment? vertical;
 
+        internal Columns columns;
+        internal int index;
+
         internal Column(SheetView sheet) { this.sheet = sheet; }
 
-        public string Label { get { return label; } set { label = value; sheet.Changed(); } }
+        /// <summary>The column header's last row shows the label: setting it replaces that header cell's text.</summary>
+        public string Label { get { return label; } set { label = value; if (columns == sheet.ColumnHeader.Cells.Columns) Row.Forget(sheet.ColumnHeader.Cells.Find(sheet.ColumnHeader.RowCount - 1, index)); sheet.Changed(); } }
         public float Width { get { return width; } set { width = value; sheet.Changed(); } }
         public bool Visible { get { return visible; } set { visible = value; sheet.Changed(); } }
         public Font Font { get { return font; } set { font = value; sheet.Changed(); } }
