@@ -237,9 +237,9 @@ namespace Jalvinor
                                         fpMeasuring_Sheet1.Cells[9, 4].Value = GlobalClass.clsJalvinor.I_One == 0 ? "----" : DataFormat(Math.Round((double)(GlobalClass.clsJalvinor.I1[3] * 100 / GlobalClass.clsJalvinor.I_One), 1), "%");
                                         // fPWPowerDan is the nominal power of one phase
                                         // (U_One·I_One), and fPWPower is three times that for the
-                                        // totals. Example: 220 V·5 A gives 1100 per phase and 3300
+                                        // totals, in kW as P1/Q1/S1. Example: 220 V·5 A gives 1.1 per phase and 3.3
                                         // total. They are overwritten on every refresh.
-                                        fPWPowerDan = GlobalClass.clsJalvinor.U_One * GlobalClass.clsJalvinor.I_One;
+                                        fPWPowerDan = GlobalClass.clsJalvinor.U_One * GlobalClass.clsJalvinor.I_One / 1000f;
                                         fPWPower = fPWPowerDan * 3;
                                         // Guard order matters. A zero nominal gives "----" before
                                         // the zero check on the value, and a reading of exactly 0
@@ -503,7 +503,7 @@ namespace Jalvinor
                                         fpMeasuring_Sheet1.Cells[7, 4].Value = GlobalClass.clsJalvinor.I_One == 0 ? "----" : DataFormat(Math.Round((double)(GlobalClass.clsJalvinor.I1[1] * 100 / GlobalClass.clsJalvinor.I_One), 1), "%");
                                         fpMeasuring_Sheet1.Cells[8, 4].Value = GlobalClass.clsJalvinor.I_One == 0 ? "----" : DataFormat(Math.Round((double)(GlobalClass.clsJalvinor.I1[2] * 100 / GlobalClass.clsJalvinor.I_One), 1), "%");
 
-                                        fPWPowerDan = GlobalClass.clsJalvinor.U_One * GlobalClass.clsJalvinor.I_One;
+                                        fPWPowerDan = GlobalClass.clsJalvinor.U_One * GlobalClass.clsJalvinor.I_One / 1000f;
                                         fPWPower = fPWPowerDan * 3;
                                         fpMeasuring_Sheet1.Cells[13, 4].Value = GlobalClass.clsJalvinor.I_One == 0 || GlobalClass.clsJalvinor.U_One == 0 ? "----" :
                                                                                 GlobalClass.clsJalvinor.P1[3] == 0 ? "0.0%" :
@@ -665,10 +665,10 @@ namespace Jalvinor
                                         fpMeasuring_Sheet1.Cells[0, 4].Value = GlobalClass.clsJalvinor.U_One == 0 ? "----" : DataFormat(Math.Round((double)(GlobalClass.clsJalvinor.U1[0, 0] * 100 / GlobalClass.clsJalvinor.U_One), 1), "%");
                                         fpMeasuring_Sheet1.Cells[6, 4].Value = GlobalClass.clsJalvinor.I_One == 0 ? "----" : DataFormat(Math.Round((double)(GlobalClass.clsJalvinor.I1[0] * 100 / GlobalClass.clsJalvinor.I_One), 1), "%");
 
-                                        fPWPowerDan = GlobalClass.clsJalvinor.U_One * GlobalClass.clsJalvinor.I_One;
+                                        fPWPowerDan = GlobalClass.clsJalvinor.U_One * GlobalClass.clsJalvinor.I_One / 1000f;
                                         // The totals here are still divided by three times the
-                                        // single-phase nominal. Example: 220 V, 5 A, P = 1100
-                                        // gives 1100·100/3300 ≈ 33.3%.
+                                        // single-phase nominal. Example: 220 V, 5 A, P = 1.1 kW
+                                        // gives 1.1·100/3.3 ≈ 33.3%.
                                         fPWPower = fPWPowerDan * 3;
                                         fpMeasuring_Sheet1.Cells[13, 4].Value = GlobalClass.clsJalvinor.I_One == 0 || GlobalClass.clsJalvinor.U_One == 0 ? "----" :
                                                                                 GlobalClass.clsJalvinor.P1[3] == 0 ? "0.0%" :
