@@ -210,6 +210,7 @@ namespace Jalvinor
                     // saved.
                     Showdata();
                     string exePath = System.Environment.CurrentDirectory;
+                    System.IO.Directory.CreateDirectory(exePath + @"\excel");
                     // The record number in the name keeps files from the same second apart, and
                     // they go to the excel folder under the current directory.
                     string name = exePath + @"\excel\" + ini.ReadValue("Expand", "FaultFiltering") + " " + iNum + " " + DateTime.Now.ToString("yyyyMMddHHmmss") + ".xls";
