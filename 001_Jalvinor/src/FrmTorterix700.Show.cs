@@ -2492,6 +2492,9 @@ namespace Jalvinor
                                 }
                             }
                             #endregion
+                            // Mono keeps the one page left in a slot hidden once the page selected before it is taken out
+                            foreach (TabControl tcModule in new[] { tc_Module1, tc_Module2, tc_Module3, tc_Module4 })
+                                if (tcModule.SelectedTab != null && !tcModule.SelectedTab.Visible) { tcModule.SelectedIndex = -1; tcModule.SelectedIndex = 0; }
                             break;
                         }
                 }
