@@ -128,18 +128,19 @@ namespace BaseData
         }
 
         /// <summary>
-        /// Reads iRegisters registers with function fc; data holds the reply's bytes in wire order
+        /// Reads iRegisters registers with function fc into values: bytes in wire order for
+        /// byte[], big-endian words for short[] and UInt16[]
         /// </summary>
-        private bool ReadRegisters(byte fc, string strDeviceAddress, string strStart, int iRegisters, out byte[] data)
+        private bool ReadRegisters(byte fc, string strDeviceAddress, string strStart, int iRegisters, Array values)
         {
-            data = null;
             try
             {
                 byte[] response;
                 if (!Exchange(Request(strDeviceAddress, fc, strStart, iRegisters), 5 + iRegisters * 2, out response, "read"))
                     return false;
-                data = new byte[response[2]];
+                byte[] data = new byte[response[2]];
                 Array.Copy(response, 3, data, 0, data.Length);
+                CopyTo(data, values);
                 modbusStatus = "Read successful";
                 return true;
             }
@@ -150,72 +151,53 @@ namespace BaseData
             }
         }
 
-        private static void ToWords(byte[] data, short[] values)
+        private static void CopyTo(byte[] data, Array values)
         {
+            if (values is byte[])
+            {
+                Array.Copy(data, values, data.Length);
+                return;
+            }
             for (int i = 0; i < data.Length / 2; i++)
-                values[i] = (short)((data[i * 2] << 8) | data[i * 2 + 1]);
-        }
-
-        private static void ToWords(byte[] data, UInt16[] values)
-        {
-            for (int i = 0; i < data.Length / 2; i++)
-                values[i] = (UInt16)((data[i * 2] << 8) | data[i * 2 + 1]);
+            {
+                int w = (data[i * 2] << 8) | data[i * 2 + 1];
+                if (values is short[])
+                    ((short[])values)[i] = (short)w;
+                else
+                    ((UInt16[])values)[i] = (UInt16)w;
+            }
         }
         #endregion
 
         #region Function 03 / 04
         public bool SendFc03(string strDeviceAddress, string strStart, int iregisters, ref byte[] values)
         {
-            byte[] data;
-            if (!ReadRegisters(3, strDeviceAddress, strStart, iregisters, out data))
-                return false;
-            Array.Copy(data, values, data.Length);
-            return true;
+            return ReadRegisters(3, strDeviceAddress, strStart, iregisters, values);
         }
 
         public bool SendFc03(string strDeviceAddress, string strStart, int iregisters, ref short[] values)
         {
-            byte[] data;
-            if (!ReadRegisters(3, strDeviceAddress, strStart, iregisters, out data))
-                return false;
-            ToWords(data, values);
-            return true;
+            return ReadRegisters(3, strDeviceAddress, strStart, iregisters, values);
         }
 
         public bool SendFc03(string strDeviceAddress, string strStart, int iregisters, ref UInt16[] values)
         {
-            byte[] data;
-            if (!ReadRegisters(3, strDeviceAddress, strStart, iregisters, out data))
-                return false;
-            ToWords(data, values);
-            return true;
+            return ReadRegisters(3, strDeviceAddress, strStart, iregisters, values);
         }
 
         public bool SendFc04(string strDeviceAddress, string strStart, int iregisters, ref byte[] values)
         {
-            byte[] data;
-            if (!ReadRegisters(4, strDeviceAddress, strStart, iregisters, out data))
-                return false;
-            Array.Copy(data, values, data.Length);
-            return true;
+            return ReadRegisters(4, strDeviceAddress, strStart, iregisters, values);
         }
 
         public bool SendFc04(string strDeviceAddress, string strStart, int iregisters, ref short[] values)
         {
-            byte[] data;
-            if (!ReadRegisters(4, strDeviceAddress, strStart, iregisters, out data))
-                return false;
-            ToWords(data, values);
-            return true;
+            return ReadRegisters(4, strDeviceAddress, strStart, iregisters, values);
         }
 
         public bool SendFc04(string strDeviceAddress, string strStart, int iregisters, ref UInt16[] values)
         {
-            byte[] data;
-            if (!ReadRegisters(4, strDeviceAddress, strStart, iregisters, out data))
-                return false;
-            ToWords(data, values);
-            return true;
+            return ReadRegisters(4, strDeviceAddress, strStart, iregisters, values);
         }
         #endregion
 
@@ -343,7 +325,7 @@ namespace BaseData
             byte[] data = new byte[values.Length * 2];
             if (!SendFc20(strDeviceAddress, iArrFileRecord, ref data))
                 return false;
-            ToWords(data, values);
+            CopyTo(data, values);
             return true;
         }
 
@@ -352,7 +334,7 @@ namespace BaseData
             byte[] data = new byte[values.Length * 2];
             if (!SendFc20(strDeviceAddress, iArrFileRecord, ref data))
                 return false;
-            ToWords(data, values);
+            CopyTo(data, values);
             return true;
         }
         #endregion
@@ -363,8 +345,7 @@ namespace BaseData
         /// </summary>
         public bool TestConnection(byte strDeviceAddress, string strStart)
         {
-            byte[] data;
-            if (!ReadRegisters(4, strDeviceAddress.ToString(), strStart, 1, out data))
+            if (!ReadRegisters(4, strDeviceAddress.ToString(), strStart, 1, new byte[2]))
                 return false;
             modbusStatus = "Test successed";
             return true;

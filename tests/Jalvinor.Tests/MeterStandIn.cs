@@ -78,6 +78,21 @@ namespace Jalvinor.Tests
             }
         }
 
+        /// <summary>
+        /// What FrmMain leaves in GlobalClass for App.config's COM link, on this stand-in's serial path
+        /// </summary>
+        public void UseSerial()
+        {
+            GlobalClass.strIP = "";
+            GlobalClass.strPortName = SerialPath;
+            GlobalClass.iBaudRate = 9600;
+            GlobalClass.iDataBits = 8;
+            GlobalClass.strParity = "N";
+            GlobalClass.strStopBits = "1";
+            GlobalClass.iWriteTimeOut = GlobalClass.iReadTimeOut = 1000;
+            GlobalClass.strAddress = "1";
+        }
+
         private static Process Run(string strFile, string strArguments)
         {
             ProcessStartInfo info = new ProcessStartInfo(strFile, strArguments);

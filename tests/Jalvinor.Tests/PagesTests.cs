@@ -15,19 +15,6 @@ namespace Jalvinor.Tests
         // model 0x700; signal input 0x2000: 3P4W, U 220/220, I 5/5
         private const string Meter = "0700 \"Torterix700\"\n2000 0000 0032 0000 00DC 00DC 0000 0005 0005\n";
 
-        // What FrmMain leaves in GlobalClass for App.config's COM link
-        private static void UseSerial(MeterStandIn meter)
-        {
-            GlobalClass.strIP = "";
-            GlobalClass.strPortName = meter.SerialPath;
-            GlobalClass.iBaudRate = 9600;
-            GlobalClass.iDataBits = 8;
-            GlobalClass.strParity = "N";
-            GlobalClass.strStopBits = "1";
-            GlobalClass.iWriteTimeOut = GlobalClass.iReadTimeOut = 1000;
-            GlobalClass.strAddress = "1";
-        }
-
         private static T Field<T>(object o, string strName)
         {
             return (T)o.GetType().GetField(strName, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
@@ -50,7 +37,7 @@ namespace Jalvinor.Tests
         {
             using (MeterStandIn meter = MeterStandIn.Start(Meter + strRegisters))
             {
-                UseSerial(meter);
+                meter.UseSerial();
                 FrmTorterix700Show frm = new FrmTorterix700Show();
                 try
                 {
@@ -101,7 +88,7 @@ namespace Jalvinor.Tests
             // 0x15C0: RecordNum[1] = 1 over-voltage record; file 8 record 0: 242.0, 241.5, 243.1 V
             using (MeterStandIn meter = MeterStandIn.Start(Meter + "15C0 0000 0001\nF8 0 1A0C 090D 0000 1A0C 090D 051E 0974 096F 097F\n"))
             {
-                UseSerial(meter);
+                meter.UseSerial();
                 using (FrmETorterixQualification_2 frm = new FrmETorterixQualification_2(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.strAddress))
                 {
                     frm.Show();
@@ -131,7 +118,7 @@ namespace Jalvinor.Tests
         {
             using (MeterStandIn meter = MeterStandIn.Start(Meter))
             {
-                UseSerial(meter);
+                meter.UseSerial();
                 using (FrmHelp frm = new FrmHelp(true))
                 {
                     frm.Show();

@@ -58,7 +58,7 @@ namespace Jalvinor.Tests
             using (FrmCalibration frm = new FrmCalibration(true))
             using (Timer boxes = CloseMessageBoxes())
             {
-                UseSerial(meter);
+                meter.UseSerial();
                 frm.Show();
                 Click(frm, "btn_SingleCalibration_Click", "btn_ACSave");
                 Find<CheckBox>(frm, "chk_Demand").Checked = true;
@@ -67,23 +67,10 @@ namespace Jalvinor.Tests
             }
         }
 
-        private static void UseSerial(MeterStandIn meter)
-        {
-            GlobalClass.strIP = "";
-            GlobalClass.strPortName = meter.SerialPath;
-            GlobalClass.iBaudRate = 9600;
-            GlobalClass.iDataBits = 8;
-            GlobalClass.strParity = "N";
-            GlobalClass.strStopBits = "1";
-            GlobalClass.iWriteTimeOut = 1000;
-            GlobalClass.iReadTimeOut = 1000;
-            GlobalClass.strAddress = "1";
-        }
-
         // FrmSetup as FrmMain opens it, on the given tab
         private static FrmSetup Open(MeterStandIn meter, string strTab)
         {
-            UseSerial(meter);
+            meter.UseSerial();
             FrmSetup frm = new FrmSetup(new FrmMain());
             frm.Show();
             TabControl tabs = Find<TabControl>(frm, "tp_SetUp");
