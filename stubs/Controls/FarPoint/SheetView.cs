@@ -342,41 +342,36 @@ namespace FarPoint.Win.Spread
         }
     }
 
-    /// <summary>The rows of a block of cells; Count is the block's row count.</summary>
-    public class Rows
+    /// <summary>Rows or columns of a block of cells, each made when first asked for; Count is the block's size.</summary>
+    public abstract class Lines<T> where T : class
     {
-        private readonly SheetView sheet;
-        private readonly Dictionary<int, Row> map = new Dictionary<int, Row>();
+        internal readonly SheetView sheet;
+        private readonly Dictionary<int, T> map = new Dictionary<int, T>();
         private int count;
 
-        internal Rows(SheetView sheet, int count)
+        internal Lines(SheetView sheet, int count)
         {
             this.sheet = sheet;
             this.count = count;
         }
 
-        public Row this[int index] { get { return Get(index); } }
+        internal abstract T Create(int index);
 
-        public Row Get(int index)
+        public T this[int index] { get { return Get(index); } }
+
+        public T Get(int index)
         {
-            Row r = Find(index);
-            if (r == null)
-                map[index] = r = new Row(sheet) { rows = this, index = index };
-            return r;
+            T t = Find(index);
+            if (t == null)
+                map[index] = t = Create(index);
+            return t;
         }
 
-        internal Row Find(int index)
+        internal T Find(int index)
         {
-            Row r;
-            map.TryGetValue(index, out r);
-            return r;
-        }
-
-        /// <summary>Height in force of row index (hidden rows 0).</summary>
-        internal int HeightOf(int index)
-        {
-            Row r = Find(index);
-            return r == null ? 20 : r.Visible ? (int)r.Height : 0;
+            T t;
+            map.TryGetValue(index, out t);
+            return t;
         }
 
         public int Count
@@ -398,38 +393,32 @@ namespace FarPoint.Win.Spread
         }
     }
 
-    /// <summary>The columns of a block of cells; Count is the block's column count; Default is what unset columns take.</summary>
-    public class Columns
+    /// <summary>The rows of a block of cells.</summary>
+    public class Rows : Lines<Row>
     {
-        private readonly SheetView sheet;
-        private readonly Dictionary<int, Column> map = new Dictionary<int, Column>();
-        private int count;
+        internal Rows(SheetView sheet, int count) : base(sheet, count) { }
 
-        internal Columns(SheetView sheet, int count, float width)
+        internal override Row Create(int index) { return new Row(sheet) { rows = this, index = index }; }
+
+        /// <summary>Height in force of row index (hidden rows 0).</summary>
+        internal int HeightOf(int index)
         {
-            this.sheet = sheet;
-            this.count = count;
+            Row r = Find(index);
+            return r == null ? 20 : r.Visible ? (int)r.Height : 0;
+        }
+    }
+
+    /// <summary>The columns of a block of cells; Default is what unset columns take.</summary>
+    public class Columns : Lines<Column>
+    {
+        internal Columns(SheetView sheet, int count, float width) : base(sheet, count)
+        {
             Default = new Column(sheet) { Width = width };
         }
 
         public Column Default { get; private set; }
 
-        public Column this[int index] { get { return Get(index); } }
-
-        public Column Get(int index)
-        {
-            Column c = Find(index);
-            if (c == null)
-                map[index] = c = new Column(sheet) { columns = this, index = index };
-            return c;
-        }
-
-        internal Column Find(int index)
-        {
-            Column c;
-            map.TryGetValue(index, out c);
-            return c;
-        }
+        internal override Column Create(int index) { return new Column(sheet) { columns = this, index = index }; }
 
         /// <summary>Width in force of column index (hidden columns 0).</summary>
         internal int WidthOf(int index)
@@ -438,24 +427,6 @@ namespace FarPoint.Win.Spread
             if (c != null && !c.Visible)
                 return 0;
             return (int)(c == null || float.IsNaN(c.width) ? Default.width : c.width);
-        }
-
-        public int Count
-        {
-            get { return count; }
-            set
-            {
-                bool fewer = value < count;
-                count = value;
-                if (fewer)
-                {
-                    foreach (int i in new List<int>(map.Keys))
-                        if (i >= count)
-                            map.Remove(i);
-                    sheet.Trim();
-                }
-                sheet.Changed();
-            }
         }
     }
 
