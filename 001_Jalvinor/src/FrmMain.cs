@@ -49,6 +49,7 @@ namespace Jalvinor
                 MessageBox.Show(ex.Message);
                 BaseData.BaseData.WriteLog(GlobalClass.blWriteLog, "FrmMain:FrmMain_Load(object sender, EventArgs e):" + ex.ToString());
             }
+            SharingFunction.ChangeFont(GlobalClass.strLanguage, this);
             SetMultiLanguage();
             tsmi_Measuring.PerformClick();
         }
@@ -58,7 +59,6 @@ namespace Jalvinor
         /// </summary>
         private void SetMultiLanguage()
         {
-            SharingFunction.ChangeFont(GlobalClass.strLanguage, this);
             ini = new Language.Ini(GlobalClass.strLanguage);
             this.Text = GlobalClass.MeterType;
             tsmi_Measuring.Text = ini.ReadValue("Main", "Measuring");

@@ -1,5 +1,7 @@
 using System;
+using System.Drawing;
 using System.IO;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -14,7 +16,8 @@ namespace Jalvinor.Tests
     public class MainTests
     {
         // Load reads App.config (Port 15020), opens the TCP link that ConnType names and the real-time
-        // page, which reads the meter's model; closing stops the polling and the link.
+        // page, which reads the meter's model; a mode switch's SetMultiLanguage keeps the open page's size;
+        // closing stops the polling and the link.
         [Fact]
         public void StartOpensTheConfiguredLinkAndTheRealTimePage()
         {
@@ -29,6 +32,9 @@ namespace Jalvinor.Tests
                     Assert.True(GlobalClass.mdbsTcpIP.sc.Connected);
                     Assert.IsType<FrmTorterix700Show>(frm.MdiChildren[0]);
                     Assert.Equal("Torterix700", GlobalClass.clsJalvinor.MeterType);
+                    Size size = frm.MdiChildren[0].Size;
+                    typeof(FrmMain).GetMethod("SetMultiLanguage", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, null);
+                    Assert.Equal(size, frm.MdiChildren[0].Size);
                     frm.Close();
                     Assert.False(GlobalClass.blGetValue);
                     Assert.Null(GlobalClass.mdbsTcpIP.sc);
