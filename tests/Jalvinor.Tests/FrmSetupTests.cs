@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -6,17 +9,49 @@ namespace Jalvinor.Tests
 {
     public class FrmSetupTests
     {
-        // Load runs SetMultiLanguage, which reads the captions from the shipped Language\en-US.ini.
-        [Fact]
-        public void LoadTakesCaptionsFromTheLanguageFile()
+        // Load runs SetMultiLanguage, which reads the captions from the shipped Language\<Language>.ini.
+        [Theory]
+        [InlineData("en-US")]
+        [InlineData("zh-CN")]
+        public void LoadTakesCaptionsFromTheLanguageFile(string strLanguage)
         {
-            using (FrmSetup frm = new FrmSetup())
+            string strFormer = GlobalClass.strLanguage;
+            GlobalClass.strLanguage = strLanguage;
+            try
             {
-                frm.Show();
-                TabPage tp = (TabPage)frm.Controls.Find("tp_AO", true)[0];
-                Assert.Equal(new Language.Ini("en-US").ReadValue("Public", "AnalogOutputs"), tp.Text);
-                Assert.NotEqual("AnalogOutputs", tp.Text);
+                using (FrmSetup frm = new FrmSetup())
+                {
+                    frm.Show();
+                    TabPage tp = (TabPage)frm.Controls.Find("tp_AO", true)[0];
+                    Assert.Equal(new Language.Ini(strLanguage).ReadValue("Public", "AnalogOutputs"), tp.Text);
+                    Assert.NotEqual("AnalogOutputs", tp.Text);
+                }
             }
+            finally
+            {
+                GlobalClass.strLanguage = strFormer;
+            }
+        }
+
+        // zh-CN.ini holds every [section] key of en-US.ini, so no caption falls back to its key.
+        [Fact]
+        public void LanguageFilesHoldTheSameKeys()
+        {
+            Assert.Equal(Keys("en-US"), Keys("zh-CN"));
+        }
+
+        private static SortedSet<string> Keys(string strLanguage)
+        {
+            SortedSet<string> keys = new SortedSet<string>();
+            string strSection = "";
+            foreach (string s in File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Language", strLanguage + ".ini")))
+            {
+                if (s.StartsWith("["))
+                    strSection = s;
+                else if (s.IndexOf('=') > 0 && !s.StartsWith(";"))
+                    keys.Add(strSection + s.Substring(0, s.IndexOf('=')));
+            }
+            return keys;
         }
 
         // The M-Bus ID box is OnlyNumber, the WiFi SSID box IntOrLetter; control keys always pass.
