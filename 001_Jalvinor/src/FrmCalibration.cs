@@ -248,28 +248,28 @@ namespace Jalvinor
                         }
                         break;
                     case "btn_Plus2":
-                        if (int.Parse(mtxt_AOCalibrationValue.Text) < 99999)
+                        if (int.Parse(mtxt_AOCalibrationValue.Text) + 10 <= 99999)
                         {
                             mtxt_AOCalibrationValue.Text = Convert.ToString(int.Parse((mtxt_AOCalibrationValue.Text)) + 10).PadLeft(5, '0');
                             blChange = true;
                         }
                         break;
                     case "btn_Plus3":
-                        if (int.Parse(mtxt_AOCalibrationValue.Text) < 99999)
+                        if (int.Parse(mtxt_AOCalibrationValue.Text) + 100 <= 99999)
                         {
                             mtxt_AOCalibrationValue.Text = Convert.ToString(int.Parse((mtxt_AOCalibrationValue.Text)) + 100).PadLeft(5, '0');
                             blChange = true;
                         }
                         break;
                     case "btn_Plus4":
-                        if (int.Parse(mtxt_AOCalibrationValue.Text) < 99999)
+                        if (int.Parse(mtxt_AOCalibrationValue.Text) + 1000 <= 99999)
                         {
                             mtxt_AOCalibrationValue.Text = Convert.ToString(int.Parse((mtxt_AOCalibrationValue.Text)) + 1000).PadLeft(5, '0');
                             blChange = true;
                         }
                         break;
                     case "btn_Plus5":
-                        if (int.Parse(mtxt_AOCalibrationValue.Text) < 99999)
+                        if (int.Parse(mtxt_AOCalibrationValue.Text) + 10000 <= 99999)
                         {
                             mtxt_AOCalibrationValue.Text = Convert.ToString(int.Parse((mtxt_AOCalibrationValue.Text)) + 10000).PadLeft(5, '0');
                             blChange = true;
@@ -358,7 +358,7 @@ namespace Jalvinor
             }
             catch (Exception ex)
             {
-                throw ex;
+                BaseData.BaseData.WriteLog(GlobalClass.blWriteLog, "FrmTorterix400:cbo_AO_Adjust_SelectedIndexChanged(object sender, EventArgs e):" + ex.ToString());
             }
         }
 
@@ -531,6 +531,7 @@ namespace Jalvinor
             try
             {
                 string strMsg = "";
+                bool blCleared = true;
                 ArrayList arrClearPara = new ArrayList();
                 if (chk_Epq.Checked)
                 {
@@ -576,7 +577,10 @@ namespace Jalvinor
                 {
                     // Codes 1 to 9 follow the checkbox order: 1 is energy and 9 is RVC. Only the
                     // checked codes are sent, one command each, in that order.
-                    Jalvinor.SetClear(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, GlobalClass.strAddress, 0, (int)arrClearPara[i], ref strMsg);
+                    if (!Jalvinor.SetClear(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, GlobalClass.strAddress, 0, (int)arrClearPara[i], ref strMsg))
+                    {
+                        blCleared = false;
+                    }
                     // Boxes are enabled by loop position, not by which code was sent. After the
                     // third command the first three boxes are enabled, whatever was checked.
                     switch (i)
@@ -616,9 +620,16 @@ namespace Jalvinor
                     Thread.Sleep(60);
                 }
 
-                // This message follows the loop whether or not each SetClear call reported
-                // success. Only an exception leads to the failure message.
-                MessageBox.Show(ini.ReadValue("Message", "ResetSuccessfully"));
+                // The success message follows the loop only when every SetClear call reported
+                // success. A rejected command or an exception leads to the failure message.
+                if (blCleared)
+                {
+                    MessageBox.Show(ini.ReadValue("Message", "ResetSuccessfully"));
+                }
+                else
+                {
+                    System.Windows.Forms.MessageBox.Show(ini.ReadValue("Message", "FailToReset"));
+                }
             }
             catch (Exception ex)
             {
