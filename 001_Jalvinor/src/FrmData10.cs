@@ -41,16 +41,16 @@ namespace Jalvinor
             fp(fp1);
             fp(fpSpread1);
             setmultilanguage();
-            // Showdata writes sheet cells from a worker thread, and this turns off the
+            // The worker thread hands Showdata to the UI thread, and this turns off the
             // cross-thread access check for every control.
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
             // Set before the thread starts so the first fill reads record 1, since the record
             // index is iNum - 1.
             iNum = 1;
-            th = new Thread(Showdata);
+            th = new Thread(() => BeginInvoke((MethodInvoker)Showdata));
             th.IsBackground = true;
             th.Start();
-            // Runs on the UI thread while the started thread may still be filling fp1.
+            // Runs on the UI thread, which also runs the queued Showdata fill of fp1.
             data();
         }
         /// <summary>
@@ -169,7 +169,7 @@ namespace Jalvinor
             // The parse only succeeds for a whole value.
             iNum = int.Parse(this.numericUpDown1.Value.ToString());
             Text = "FrmData  " + iNum.ToString();
-            th = new Thread(Showdata);
+            th = new Thread(() => BeginInvoke((MethodInvoker)Showdata));
             th.IsBackground = true;
             th.Start();
         }
@@ -196,6 +196,7 @@ namespace Jalvinor
             catch (Exception err)
             {
                 BaseData.BaseData.WriteLog(GlobalClass.blWriteLog, "FrmData10:btn_Exprot_Click(object sender, EventArgs e):" + err.ToString());
+                MessageBox.Show(err.Message);
             }
         }
 
@@ -224,6 +225,7 @@ namespace Jalvinor
             catch (Exception err)
             {
                 BaseData.BaseData.WriteLog(GlobalClass.blWriteLog, "FrmData10:button1_Click(object sender, EventArgs e):" + err.ToString());
+                MessageBox.Show(err.Message);
             }
         }
 
