@@ -429,11 +429,11 @@ namespace Jalvinor
                                 // for the column label. The branches do not overlap, and any code
                                 // none of them names falls to the final else. This first branch
                                 // takes codes 0–5 (V1…U31), 27 (Vavg), 28 (Uavg), 36–38 (voltage
-                                // sequence components) and 52–53 (Fundamental V1, V2). They are
+                                // sequence components) and 52–54 (Fundamental V1–V3). They are
                                 // scaled as raw × PT × 0.1 with one decimal. Example: raw 2200, PT
                                 // 100 → 22000.0.
                                 if (!(clsTorterixSeries.HistorySaveType[j] > 5 && (clsTorterixSeries.HistorySaveType[j] > 38 || clsTorterixSeries.HistorySaveType[j] < 36)
-                                    && (clsTorterixSeries.HistorySaveType[j] > 53 || clsTorterixSeries.HistorySaveType[j] < 52) && clsTorterixSeries.HistorySaveType[j] != 27) || clsTorterixSeries.HistorySaveType[j] == 28)
+                                    && (clsTorterixSeries.HistorySaveType[j] > 54 || clsTorterixSeries.HistorySaveType[j] < 52) && clsTorterixSeries.HistorySaveType[j] != 27) || clsTorterixSeries.HistorySaveType[j] == 28)
                                 {
                                     // Column 25 + j always takes fValue(25 + j). The j chain
                                     // exists only because the record holds these values as
@@ -561,7 +561,7 @@ namespace Jalvinor
                                 {
                                     // Everything not matched above lands here with × 0.1 and one
                                     // decimal. That covers codes 30–35 (phase angles), 40 and 45
-                                    // ("Null") and 54. Codes above 57 never get this far in this
+                                    // ("Null"). Codes above 57 never get this far in this
                                     // case, because the label lookup before the loop already
                                     // throws for them.
                                     if (j == 0)
@@ -1192,7 +1192,7 @@ namespace Jalvinor
                         // must be changed together. Because no label lookup happens here, a code
                         // outside 0–57 reaches the final else.
                         if (!(clsTorterixSeries.HistorySaveType[j] > 5 && (clsTorterixSeries.HistorySaveType[j] > 38 || clsTorterixSeries.HistorySaveType[j] < 36)
-                            && (clsTorterixSeries.HistorySaveType[j] > 53 || clsTorterixSeries.HistorySaveType[j] < 52) && clsTorterixSeries.HistorySaveType[j] != 27) || clsTorterixSeries.HistorySaveType[j] == 28)
+                            && (clsTorterixSeries.HistorySaveType[j] > 54 || clsTorterixSeries.HistorySaveType[j] < 52) && clsTorterixSeries.HistorySaveType[j] != 27) || clsTorterixSeries.HistorySaveType[j] == 28)
                         {
                             if (j == 0)
                                 fpSpread1_Sheet1.Cells[i, j + 25].Text = (clsTorterixSeries.DataRcd[i].fValue25 * PT * 0.1f).ToString("F1");
