@@ -175,8 +175,7 @@ namespace Jalvinor
             }
             finally
             {
-                // frmRuning is assigned only after this thread starts, so it can still be null
-                // here.
+                // This thread starts once frmRuning is shown, so it is set here.
                 if (frmRuning != null)
                 {
                     frmRuning.Close();
@@ -195,12 +194,12 @@ namespace Jalvinor
                 {
 
                     case 4:
+                        frmRuning = new FrmRuning("Opening");
+                        frmRuning.StartPosition = FormStartPosition.CenterParent;
                         System.Threading.Thread th = new System.Threading.Thread(new System.Threading.ThreadStart(run));
                         th.IsBackground = true;
                         th.SetApartmentState(System.Threading.ApartmentState.STA);
-                        th.Start();
-                        frmRuning = new FrmRuning("Opening");
-                        frmRuning.StartPosition = FormStartPosition.CenterParent;
+                        frmRuning.Shown += delegate { th.Start(); };
                         // This blocks the UI thread until run() closes the dialog.
                         frmRuning.xShowDialog(this);
                         break;
@@ -939,9 +938,9 @@ namespace Jalvinor
                                                 iInformation[0, 2] = j == 0 ? 17 : 80;
                                                 label2.Text = toolStripStatusLabel1.Text = "R" + i + ":" + j;
 
-                                                // A failure whose text lacks "94" is neither retried
-                                                // nor reported. The loop moves to the next block and
-                                                // the bar does not advance for it.
+                                                // A failure whose text lacks "94" is retried up to
+                                                // eight times and reported if all fail. The bar does
+                                                // not advance for it.
                                                 if (!Jalvinor.GetSDLB(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
                                                 {
                                                     if (strErrorMsg.Contains("94"))
@@ -980,6 +979,28 @@ namespace Jalvinor
                                                                         MessageBox.Show(ini.ReadValue("Expand", "No") + " " + ini.ReadValue("Expand", "ManualFiltering"));
                                                                         break;
                                                                     }
+                                                                }
+                                                            }
+                                                        }
+                                                    }
+                                                    else
+                                                    {
+                                                        for (int k = 0; k < 8; k++)
+                                                        {
+                                                            this.label6.Text = "retry " + (k + 1).ToString();
+                                                            if (Jalvinor.GetSDLB(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
+                                                            {
+                                                                break;
+                                                            }
+                                                            else
+                                                            {
+                                                                System.Threading.Thread.Sleep(50);
+                                                                if (k == 7)
+                                                                {
+                                                                    boo = true;
+                                                                    progressBar1.Visible = false;
+                                                                    MessageBox.Show(ini.ReadValue("Message", "DGZLBSB") + "\r\n" + strErrorMsg);
+                                                                    break;
                                                                 }
                                                             }
                                                         }
