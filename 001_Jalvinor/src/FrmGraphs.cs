@@ -108,10 +108,8 @@ namespace Jalvinor
             strIP = GlobalClass.strIP;
             iPort = GlobalClass.iPort;
             Xishu = 3.988;
-            // ReadRecord writes to labels, text boxes, the progress bar and button1 from its
-            // worker thread. This line turns off the cross-thread check that would otherwise throw
-            // there.
-            Control.CheckForIllegalCrossThreadCalls = false;
+            // ReadRecord hands its label, text box, progress bar and button1 updates to the UI
+            // thread through RunOnUi.
 
             // 示波窗
             zedGraphControl1.GraphPane.Title.IsVisible = false;
@@ -226,15 +224,14 @@ namespace Jalvinor
                             #region 取故障录波
                             // The maximum matches the 61 requests, and Value = j + 1 reaches 61 on
                             // the last one.
-                            progressBar1.Maximum = 61;
-                            progressBar1.Value = 0;
+                            RunOnUi(() => { progressBar1.Maximum = 61; progressBar1.Value = 0; });
                             for (int j = 0; blMeterReadHistoryData && j < 61; j++)
                             {
                                 // The request is {6, TwoIntToShort(record index, block), length}.
                                 // Block 0 asks for 18 and blocks 1 to 60 ask for 80 each. The 60 ×
                                 // 80 = 4800 values fill one record's wave slice [10, 2, 3, 80].
                                 int[,] s = {{6,BaseData.BaseData.TwoIntToShort((int)numericUpDown1.Value - 1, j),(j == 0 ? 18 : 80)}};
-                                label9.Text = "R" + numericUpDown1.Value + ":" + j.ToString();
+                                RunOnUi(() => label9.Text = "R" + numericUpDown1.Value + ":" + j.ToString());
                                 if (!Jalvinor.GetGZLB(strIP,iPort,strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, s, clsTorterixSeries, ref strError))
                                 {
                                     // Error text containing "94" is taken as "no such record". The
@@ -244,20 +241,19 @@ namespace Jalvinor
                                     if (strError.Contains("94"))
                                     {
                                         MessageBox.Show(ini.ReadValue("Expand", "No")+" " + numericUpDown1.Value + " "+ini.ReadValue("Expand","FaultFiltering"));
-                                        button1.Text = read;
-                                        progressBar1.Visible = false;
+                                        RunOnUi(() => { button1.Text = read; progressBar1.Visible = false; });
                                         return;
                                     }
                                 }
                                 else
                                 {
-                                    progressBar1.Value = j + 1;
+                                    RunOnUi(() => progressBar1.Value = j + 1);
                                     // Adds about 61 × 15 ms ≈ 0.9 s to a full read.
                                     Thread.Sleep(15);
                                 }
                             }
-                            txt_Starttime.Text = clsTorterixSeries.GZLB_DateTime[(int)numericUpDown1.Value - 1, 0];
-                            txt_Endtime.Text = clsTorterixSeries.GZLB_DateTime[(int)numericUpDown1.Value - 1, 1];
+                            RunOnUi(() => { txt_Starttime.Text = clsTorterixSeries.GZLB_DateTime[(int)numericUpDown1.Value - 1, 0];
+                            txt_Endtime.Text = clsTorterixSeries.GZLB_DateTime[(int)numericUpDown1.Value - 1, 1]; });
                             // Characters 0, 1 and 2 of the type string are flags for U↑, U↓ and
                             // I↑. For example, "1100…" gives "U↑, U↓, " and the Substring drops
                             // the trailing ", ". If no flag is '1', txt_Type keeps its earlier
@@ -272,44 +268,46 @@ namespace Jalvinor
                                 if (clsTorterixSeries.GZLB_GZLX[(int)numericUpDown1.Value-1][2] =='1')
                                     strType += "I↑, ";
                                 if(!string.IsNullOrEmpty(strType))
-                                    txt_Type.Text = strType.Substring(0, strType.Length-2);
+                                    RunOnUi(() => txt_Type.Text = strType.Substring(0, strType.Length-2));
                             }
                             #endregion
                         }
                         else
                         {
                             #region 手动录波
-                            progressBar1.Maximum = 61;
-                            progressBar1.Value = 0;
+                            RunOnUi(() => { progressBar1.Maximum = 61; progressBar1.Value = 0; });
                             for (int j = 0; blMeterReadHistoryData && j < 61; j++)
                             {
                                 // This is the manual counterpart of the fault request: {7,
                                 // TwoIntToShort(0, block), length}, with block 0 asking for 17
                                 // instead of 18. Manual data always sits in slot 0.
                                 int[,] s = {{7,BaseData.BaseData.TwoIntToShort(0,j),(j == 0 ? 17 : 80)}};
-                                label9.Text = "R" + 1 + ":" + j.ToString();
-                                // Any failed block ends the manual read. Only "94" also restores
-                                // the button and hides the bar.
+                                RunOnUi(() => label9.Text = "R" + 1 + ":" + j.ToString());
+                                // Any failed block ends the manual read, restores the button and
+                                // hides the bar.
                                 if (!Jalvinor.GetSDLB(strIP,iPort,strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, s, clsTorterixSeries, ref strError))
                                 {
                                     if (strError.Contains("94"))
                                     {
                                         MessageBox.Show(ini.ReadValue("Expand", "No") + " " + ini.ReadValue("Expand", "ManualFiltering"));
-                                        button1.Text = read;
-                                        progressBar1.Visible = false;
+                                        RunOnUi(() => { button1.Text = read; progressBar1.Visible = false; });
                                         return;
                                     }
                                     else
+                                    {
+                                        MessageBox.Show(strError);
+                                        RunOnUi(() => { button1.Text = read; progressBar1.Visible = false; });
                                         return;
+                                    }
                                 }
                                 else
                                 {
-                                    progressBar1.Value = j + 1;
+                                    RunOnUi(() => progressBar1.Value = j + 1);
                                     Thread.Sleep(15);
                                 }
                             }
-                            txt_Starttime.Text = clsTorterixSeries.SDLB_DateTime[0, 0];
-                            txt_Endtime.Text = clsTorterixSeries.SDLB_DateTime[0, 1];
+                            RunOnUi(() => { txt_Starttime.Text = clsTorterixSeries.SDLB_DateTime[0, 0];
+                            txt_Endtime.Text = clsTorterixSeries.SDLB_DateTime[0, 1]; });
                             #endregion
                         }
                     }
@@ -320,17 +318,27 @@ namespace Jalvinor
                 else
                     MessageBox.Show(ini.ReadValue("Message", "DYBXXJLSB")+"\r\n" + strError);
 
-                progressBar1.Visible = false;
+                RunOnUi(() => progressBar1.Visible = false);
                 // A read that wasn't cancelled still shows Cancel, so this click runs the plotting
                 // branch. A cancelled read already shows read and is not plotted again.
-                if (button1.Text == Cancel)
-                    button1.PerformClick();
+                RunOnUi(() => { if (button1.Text == Cancel)
+                    button1.PerformClick(); });
                 
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString());
             }
+        }
+
+        private void RunOnUi(Action action)
+        {
+            if (IsDisposed)
+                return;
+            if (InvokeRequired)
+                Invoke(action);
+            else
+                action();
         }
 
         /// <summary>
