@@ -46,8 +46,11 @@ namespace Jalvinor
                     // GlobalClass. The argument 0 stays the same on every call. ErrorMessage is
                     // passed by ref and reused, so after the loop it holds whatever the last call
                     // left in it.
-                    Jalvinor.SetClear(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity,
-                        GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, GlobalClass.strAddress, 0, Convert.ToInt32(arrClearType[i]), ref ErrorMessage);
+                    if (!Jalvinor.SetClear(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity,
+                        GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, GlobalClass.strAddress, 0, Convert.ToInt32(arrClearType[i]), ref ErrorMessage))
+                    {
+                        throw new Exception(ErrorMessage);
+                    }
 
                     // The switch works on the position in arrClearType, not on the clear code. If
                     // only Max and Record are checked, i runs 0 and 1, so only case 0 and case 1
@@ -85,8 +88,8 @@ namespace Jalvinor
                     // thread.
                     System.Threading.Thread.Sleep(60);
                 }
-                // This message depends only on no exception being thrown. The contents of
-                // ErrorMessage are not read here.
+                // This message depends only on no exception being thrown. A call that reports
+                // failure throws inside the loop with its ErrorMessage.
                 MessageBox.Show(this.ini.ReadValue("Message", "ResetSuccessfully"));
             }
             catch (Exception exception)
