@@ -671,7 +671,7 @@ namespace Jalvinor
             // 
             this.mtxt_GPRS_UserNumber1.BorderStyle = BorderStyle.None;
             this.mtxt_GPRS_UserNumber1.Font = new Font("Arial", 9F);
-            this.mtxt_GPRS_UserNumber1.Location = new Point(254, 423);
+            this.mtxt_GPRS_UserNumber1.Location = new Point(253, 448);
             this.mtxt_GPRS_UserNumber1.Masktype = TextBoxOnlyIntOrLetter.MaskedTextBox.MaskType.None;
             this.mtxt_GPRS_UserNumber1.MaxLength = 16;
             this.mtxt_GPRS_UserNumber1.Name = "mtxt_GPRS_UserNumber1";
