@@ -367,9 +367,9 @@ namespace Jalvinor
                 // cast and wraps instead of failing.
                 shData[0] = (ushort)(float.Parse(fp_RVC_Sheet1.Cells[0, 0].Text) * 10);
                 shData[1] = (ushort)(float.Parse(fp_RVC_Sheet1.Cells[1, 0].Text) * 10);
-                // The result of this write is ignored, so a failure here still lets the main power
-                // quality write go ahead and can still show success.
-                SharingFunction.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, GlobalClass.strAddress, "16", "844", null, ref shData, ref str_MSG);
+                // If this write fails, the main power quality write is still sent and a failure is
+                // shown.
+                bool blRVC = SharingFunction.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, GlobalClass.strAddress, "16", "844", null, ref shData, ref str_MSG);
 
                 // The pause sits between the two writes to the meter, so the second request does
                 // not follow straight on from the first.
@@ -385,7 +385,7 @@ namespace Jalvinor
                                                 GlobalClass.iReadTimeOut,
                                                 GlobalClass.strAddress,
                                                 GlobalClass.clsJalvinor,
-                                                ref str_MSG))
+                                                ref str_MSG) && blRVC)
                 {
                     MessageBox.Show(ini.ReadValue("Message", "SucceedInSetting"));
                     return true;
