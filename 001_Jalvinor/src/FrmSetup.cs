@@ -249,7 +249,7 @@ namespace Jalvinor
         private void btn_Send_Click(object sender, EventArgs e)
         {
             // Any exception from a setter is caught here so a failed write never closes the form;
-            // the user gets no dialog, only a log entry.
+            // the error is logged and shown to the user in a dialog.
             try
             {
                 // Dispatches on the tab page's Name string, not its caption, so renaming a tab
@@ -323,6 +323,7 @@ namespace Jalvinor
                 // The log prefix names FrmMain rather than FrmSetup, so searches of the log for
                 // this handler must use that text.
                 BaseData.BaseData.WriteLog(GlobalClass.blWriteLog, "FrmMain:btn_Send_Click(object sender, EventArgs e):" + ex.ToString());
+                MessageBox.Show(ini.ReadValue("Message", "FailToSetting"));
             }
         }
     }
