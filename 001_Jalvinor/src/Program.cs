@@ -37,6 +37,7 @@ namespace Jalvinor
                 // Mode must be known before FrmMain is constructed.
                 GlobalClass.blUserModel = s.ReadModel();
                 Application.Run(new FrmMain());
+                GC.KeepAlive(mutex);
                 GC.KeepAlive(fsRun);
             }
             else
