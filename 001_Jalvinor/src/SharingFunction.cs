@@ -228,7 +228,7 @@ namespace Jalvinor
         {
             try
             {
-                // The convenience overload sends to address "00", parsed as hex.
+                // The convenience overload sends to address "00", parsed as decimal.
                 return Reset(strIP, iPort, portName, baudRate, databits, parity, stopBits,
                     iWriteTimeOut, iReadTimeOut, "00", ref strMsg);
             }
@@ -264,9 +264,9 @@ namespace Jalvinor
                 // stay 0 from array creation.
                 string strSendData = "";
                 strSendData = strDeviceAddress;
-                // The address string is parsed as hex here, so "10" becomes 0x10 (16). The
-                // calibration methods below use Convert.ToByte, which reads it as decimal.
-                bSendData[0] = (byte)Convert.ToInt16(strSendData, 16);
+                // The address string is parsed as decimal here, the same way the calibration
+                // methods below read it with Convert.ToByte.
+                bSendData[0] = Convert.ToByte(strSendData);
                 strSendData = "0E";
                 bSendData[1] = (byte)Convert.ToInt16(strSendData, 16);
                 strSendData = "A5";
