@@ -36,6 +36,7 @@ namespace BaseData
 
             try
             {
+                File.Delete(dbPathTmp);
                 JetEngine eng = new JetEngineClass();
                 // CompactDatabase writes a new file and expects the destination path not to exist
                 // yet.
