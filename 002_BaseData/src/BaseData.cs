@@ -272,9 +272,18 @@ namespace BaseData
         {
             try
             {
-                // The obsolete Address property only holds an IPv4 value; an IPv6 first entry
-                // makes it throw, and that is logged and then rethrown.
-                IPAddress ip = new IPAddress(Dns.GetHostEntry(Dns.GetHostName()).AddressList[0].Address);
+                // The first IPv4 entry is used, falling back to the first entry when there is
+                // none; any error is logged and then rethrown.
+                IPAddress[] addrs = Dns.GetHostEntry(Dns.GetHostName()).AddressList;
+                IPAddress ip = addrs[0];
+                foreach (IPAddress addr in addrs)
+                {
+                    if (addr.AddressFamily == AddressFamily.InterNetwork)
+                    {
+                        ip = addr;
+                        break;
+                    }
+                }
                 return ip.ToString();
             }
             catch (Exception ex)
