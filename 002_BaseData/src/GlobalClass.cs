@@ -312,24 +312,23 @@ namespace BaseData
                     {
                         dws = d / 1000;
                         iw = (int)dws;
-                        // When dws has no '.', IndexOf returns -1, so the whole integer text is
-                        // padded and used as the fraction. For example, d = 5000 gives dws = 5 and
-                        // "5.500kWh".
-                        dws1 = dws.ToString().Substring(dws.ToString().IndexOf(".") + 1).PadRight(6, '0');
+                        // When dws has no '.', the fraction is all zeros. For example, d = 5000
+                        // gives dws = 5 and "5.000kWh".
+                        dws1 = (dws.ToString().IndexOf(".") < 0 ? "" : dws.ToString().Substring(dws.ToString().IndexOf(".") + 1)).PadRight(6, '0');
                         return iw + "." + dws1.Substring(0, 3) + "k" + WhOrvarh;
                     }
                     else if (EE >= (float)Math.Pow(10, 8) && EE < (float)Math.Pow(10, 9))
                     {
                         dws = d / 1000;
                         iw = (int)dws;
-                        dws1 = dws.ToString().Substring(dws.ToString().IndexOf(".") + 1).PadRight(6, '0');
+                        dws1 = (dws.ToString().IndexOf(".") < 0 ? "" : dws.ToString().Substring(dws.ToString().IndexOf(".") + 1)).PadRight(6, '0');
                         return iw + "." + dws1.Substring(0, 2) + "k" + WhOrvarh;
                     }
                     else if (EE >= (float)Math.Pow(10, 9) && EE < (float)Math.Pow(10, 10))
                     {
                         dws = d / 1000;
                         iw = (int)dws;
-                        dws1 = dws.ToString().Substring(dws.ToString().IndexOf(".") + 1).PadRight(6, '0');
+                        dws1 = (dws.ToString().IndexOf(".") < 0 ? "" : dws.ToString().Substring(dws.ToString().IndexOf(".") + 1)).PadRight(6, '0');
                         return iw + "." + dws1.Substring(0, 1) + "k" + WhOrvarh;
                     }
                     else if (EE >= (float)Math.Pow(10, 10) && EE < (float)Math.Pow(10, 11))
@@ -342,14 +341,14 @@ namespace BaseData
                     {
                         dws = d / 1000000;
                         iw = (int)dws;
-                        dws1 = dws.ToString().Substring(dws.ToString().IndexOf(".") + 1).PadRight(6, '0');
+                        dws1 = (dws.ToString().IndexOf(".") < 0 ? "" : dws.ToString().Substring(dws.ToString().IndexOf(".") + 1)).PadRight(6, '0');
                         return iw + "." + dws1.Substring(0, 2) + "M" + WhOrvarh;
                     }
                     else if (EE >= (float)Math.Pow(10, 12) && EE < (float)Math.Pow(10, 13))
                     {
                         dws = d / 1000000;
                         iw = (int)dws;
-                        dws1 = dws.ToString().Substring(dws.ToString().IndexOf(".") + 1).PadRight(6, '0');
+                        dws1 = (dws.ToString().IndexOf(".") < 0 ? "" : dws.ToString().Substring(dws.ToString().IndexOf(".") + 1)).PadRight(6, '0');
                         return iw + "." + dws1.Substring(0, 1) + "M" + WhOrvarh;
                     }
                     else if (EE >= (float)Math.Pow(10, 13))
@@ -428,21 +427,21 @@ namespace BaseData
                     {
                         dws = d ;
                         iw = (int)dws;
-                        dws1 = dws.ToString().Substring(dws.ToString().IndexOf(".") + 1).PadRight(6, '0');
+                        dws1 = (dws.ToString().IndexOf(".") < 0 ? "" : dws.ToString().Substring(dws.ToString().IndexOf(".") + 1)).PadRight(6, '0');
                         return iw + "." + dws1.Substring(0, 3) + "k" + WhOrvarh;
                     }
                     else if (EE >= (float)Math.Pow(10, 8) && EE < (float)Math.Pow(10, 9))
                     {
                         dws = d / 1000;
                         iw = (int)dws;
-                        dws1 = dws.ToString().Substring(dws.ToString().IndexOf(".") + 1).PadRight(6, '0');
+                        dws1 = (dws.ToString().IndexOf(".") < 0 ? "" : dws.ToString().Substring(dws.ToString().IndexOf(".") + 1)).PadRight(6, '0');
                         return iw + "." + dws1.Substring(0, 2) + "k" + WhOrvarh;
                     }
                     else if (EE >= (float)Math.Pow(10, 9) && EE < (float)Math.Pow(10, 10))
                     {
                         dws = d / 1000;
                         iw = (int)dws;
-                        dws1 = dws.ToString().Substring(dws.ToString().IndexOf(".") + 1).PadRight(6, '0');
+                        dws1 = (dws.ToString().IndexOf(".") < 0 ? "" : dws.ToString().Substring(dws.ToString().IndexOf(".") + 1)).PadRight(6, '0');
                         return iw + "." + dws1.Substring(0, 1) + "k" + WhOrvarh;
                     }
                     else if (EE >= (float)Math.Pow(10, 10) && EE < (float)Math.Pow(10, 11))
@@ -455,14 +454,14 @@ namespace BaseData
                     {
                         dws = d / 1000000;
                         iw = (int)dws;
-                        dws1 = dws.ToString().Substring(dws.ToString().IndexOf(".") + 1).PadRight(6, '0');
+                        dws1 = (dws.ToString().IndexOf(".") < 0 ? "" : dws.ToString().Substring(dws.ToString().IndexOf(".") + 1)).PadRight(6, '0');
                         return iw + "." + dws1.Substring(0, 2) + "M" + WhOrvarh;
                     }
                     else if (EE >= (float)Math.Pow(10, 12) && EE < (float)Math.Pow(10, 13))
                     {
                         dws = d / 1000000;
                         iw = (int)dws;
-                        dws1 = dws.ToString().Substring(dws.ToString().IndexOf(".") + 1).PadRight(6, '0');
+                        dws1 = (dws.ToString().IndexOf(".") < 0 ? "" : dws.ToString().Substring(dws.ToString().IndexOf(".") + 1)).PadRight(6, '0');
                         return iw + "." + dws1.Substring(0, 1) + "M" + WhOrvarh;
                     }
                     else if (EE >= (float)Math.Pow(10, 13))
@@ -540,21 +539,21 @@ namespace BaseData
                     {
                         dws = d / 10;
                         iw = (int)dws;
-                        dws1 = dws.ToString().Substring(dws.ToString().IndexOf(".") + 1).PadRight(6, '0');
+                        dws1 = (dws.ToString().IndexOf(".") < 0 ? "" : dws.ToString().Substring(dws.ToString().IndexOf(".") + 1)).PadRight(6, '0');
                         return iw + "." + dws1.Substring(0, 3) + "k" + WhOrvarh;
                     }
                     else if (EE >= (float)Math.Pow(10, 8) && EE < (float)Math.Pow(10, 9))
                     {
                         dws = d / 1000;
                         iw = (int)dws;
-                        dws1 = dws.ToString().Substring(dws.ToString().IndexOf(".") + 1).PadRight(6, '0');
+                        dws1 = (dws.ToString().IndexOf(".") < 0 ? "" : dws.ToString().Substring(dws.ToString().IndexOf(".") + 1)).PadRight(6, '0');
                         return iw + "." + dws1.Substring(0, 2) + "k" + WhOrvarh;
                     }
                     else if (EE >= (float)Math.Pow(10, 9) && EE < (float)Math.Pow(10, 10))
                     {
                         dws = d / 1000;
                         iw = (int)dws;
-                        dws1 = dws.ToString().Substring(dws.ToString().IndexOf(".") + 1).PadRight(6, '0');
+                        dws1 = (dws.ToString().IndexOf(".") < 0 ? "" : dws.ToString().Substring(dws.ToString().IndexOf(".") + 1)).PadRight(6, '0');
                         return iw + "." + dws1.Substring(0, 1) + "k" + WhOrvarh;
                     }
                     else if (EE >= (float)Math.Pow(10, 10) && EE < (float)Math.Pow(10, 11))
@@ -567,14 +566,14 @@ namespace BaseData
                     {
                         dws = d / 1000000;
                         iw = (int)dws;
-                        dws1 = dws.ToString().Substring(dws.ToString().IndexOf(".") + 1).PadRight(6, '0');
+                        dws1 = (dws.ToString().IndexOf(".") < 0 ? "" : dws.ToString().Substring(dws.ToString().IndexOf(".") + 1)).PadRight(6, '0');
                         return iw + "." + dws1.Substring(0, 2) + "M" + WhOrvarh;
                     }
                     else if (EE >= (float)Math.Pow(10, 12) && EE < (float)Math.Pow(10, 13))
                     {
                         dws = d / 1000000;
                         iw = (int)dws;
-                        dws1 = dws.ToString().Substring(dws.ToString().IndexOf(".") + 1).PadRight(6, '0');
+                        dws1 = (dws.ToString().IndexOf(".") < 0 ? "" : dws.ToString().Substring(dws.ToString().IndexOf(".") + 1)).PadRight(6, '0');
                         return iw + "." + dws1.Substring(0, 1) + "M" + WhOrvarh;
                     }
                     else if (EE >= (float)Math.Pow(10, 13))
