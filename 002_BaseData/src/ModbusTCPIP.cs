@@ -52,6 +52,7 @@ namespace BaseData
                 System.Net.NetworkInformation.PingReply reply = myPing.Send(strIP);
                 if (reply.Status == System.Net.NetworkInformation.IPStatus.Success)
                 {  
+                    if (sc != null) sc.Close();
                     sc = new Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
                     sc.SendTimeout = sc.ReceiveTimeout = iTimeOut;
                     Thread.Sleep(iConnectBeginWait);
@@ -87,6 +88,7 @@ namespace BaseData
                 System.Net.NetworkInformation.PingReply reply = myPing.Send(strIP);
                 if (reply.Status == System.Net.NetworkInformation.IPStatus.Success)
                 {                
+                    if (sc != null) sc.Close();
                     sc = new Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
                     this.iTimeOut = iTimeOut;
                     sc.SendTimeout = sc.ReceiveTimeout = iTimeOut;
@@ -245,6 +247,7 @@ namespace BaseData
                 int k = 0;
                 try
                 { 
+                    if (sc != null) sc.Close();
                     sc = new Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
                     sc.SendTimeout = sc.ReceiveTimeout = iTimeOut;
                     Thread.Sleep(iConnectBeginWait);
@@ -406,6 +409,7 @@ namespace BaseData
                 int k = 0;
                 try
                 { 
+                    if (sc != null) sc.Close();
                     sc = new Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
                     sc.SendTimeout = sc.ReceiveTimeout = iTimeOut;
                     Thread.Sleep(iConnectBeginWait);
@@ -602,6 +606,7 @@ namespace BaseData
                 int k = 0;
                 try
                 {
+                    if (sc != null) sc.Close();
                     sc = new Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
                     sc.SendTimeout = sc.ReceiveTimeout = iTimeOut;
                     Thread.Sleep(iConnectBeginWait);
@@ -930,6 +935,7 @@ namespace BaseData
                 int k = 0;
                 try
                 { 
+                    if (sc != null) sc.Close();
                     sc = new Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
                     sc.SendTimeout = sc.ReceiveTimeout = iTimeOut;
                     Thread.Sleep(iConnectBeginWait);
@@ -1126,6 +1132,7 @@ namespace BaseData
                 int k = 0;
                 try
                 { 
+                    if (sc != null) sc.Close();
                     sc = new Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
                     sc.SendTimeout = sc.ReceiveTimeout = iTimeOut;
                     Thread.Sleep(iConnectBeginWait);
@@ -1318,6 +1325,7 @@ namespace BaseData
                 int k = 0;
                 try
                 { 
+                    if (sc != null) sc.Close();
                     sc = new Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
                     sc.SendTimeout = sc.ReceiveTimeout = iTimeOut;
                     Thread.Sleep(iConnectBeginWait);
@@ -1478,6 +1486,7 @@ namespace BaseData
                 int k = 0;
                 try
                 { 
+                    if (sc != null) sc.Close();
                     sc = new Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
                     sc.SendTimeout = sc.ReceiveTimeout = iTimeOut;
                     Thread.Sleep(iConnectBeginWait);
@@ -1637,6 +1646,7 @@ namespace BaseData
                 int k = 0;
                 try
                 { 
+                    if (sc != null) sc.Close();
                     sc = new Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
                     sc.SendTimeout = sc.ReceiveTimeout = iTimeOut;
                     Thread.Sleep(iConnectBeginWait);
@@ -1794,6 +1804,7 @@ namespace BaseData
                 int k = 0;
                 try
                 { 
+                    if (sc != null) sc.Close();
                     sc = new Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
                     sc.SendTimeout = sc.ReceiveTimeout = iTimeOut;
                     Thread.Sleep(iConnectBeginWait);
@@ -1954,6 +1965,7 @@ namespace BaseData
                 int k = 0;
                 try
                 { 
+                    if (sc != null) sc.Close();
                     sc = new Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
                     sc.SendTimeout = sc.ReceiveTimeout = iTimeOut;
                     Thread.Sleep(iConnectBeginWait);
@@ -2113,6 +2125,7 @@ namespace BaseData
                 int k = 0;
                 try
                 { 
+                    if (sc != null) sc.Close();
                     sc = new Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
                     sc.SendTimeout = sc.ReceiveTimeout = iTimeOut;
                     Thread.Sleep(iConnectBeginWait);
@@ -2270,6 +2283,7 @@ namespace BaseData
                 int k = 0;
                 try
                 { 
+                    if (sc != null) sc.Close();
                     sc = new Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
                     sc.SendTimeout = sc.ReceiveTimeout = iTimeOut;
                     Thread.Sleep(iConnectBeginWait);
@@ -2439,6 +2453,7 @@ namespace BaseData
                 int k = 0;
                 try
                 { 
+                    if (sc != null) sc.Close();
                     sc = new Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
                     sc.SendTimeout = sc.ReceiveTimeout = iTimeOut;
                     Thread.Sleep(iConnectBeginWait);
@@ -2587,6 +2602,7 @@ namespace BaseData
                 int k = 0;
                 try
                 { 
+                    if (sc != null) sc.Close();
                     sc = new Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
                     sc.SendTimeout = sc.ReceiveTimeout = iTimeOut;
                     Thread.Sleep(iConnectBeginWait);
@@ -2732,6 +2748,7 @@ namespace BaseData
                 int k = 0;
                 try
                 { 
+                    if (sc != null) sc.Close();
                     sc = new Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
                     sc.SendTimeout = sc.ReceiveTimeout = iTimeOut;
                     Thread.Sleep(iConnectBeginWait);
@@ -2929,6 +2946,7 @@ namespace BaseData
                 int j = 0;
                 try
                 { 
+                    if (sc != null) sc.Close();
                     sc = new Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
                     sc.SendTimeout = sc.ReceiveTimeout = iTimeOut;
                     Thread.Sleep(iConnectBeginWait);
@@ -3238,6 +3256,7 @@ namespace BaseData
                 int k = 0;
                 try
                 { 
+                    if (sc != null) sc.Close();
                     sc = new Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
                     sc.SendTimeout = sc.ReceiveTimeout = iTimeOut;
                     Thread.Sleep(iConnectBeginWait);
@@ -3338,6 +3357,7 @@ namespace BaseData
                 int k = 0;
                 try
                 { 
+                    if (sc != null) sc.Close();
                     sc = new Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
                     sc.SendTimeout = sc.ReceiveTimeout = iTimeOut;
                     Thread.Sleep(iConnectBeginWait);
@@ -3529,6 +3549,7 @@ namespace BaseData
                     System.Net.NetworkInformation.PingReply reply = myPing.Send(strIP);
                     if (reply.Status == System.Net.NetworkInformation.IPStatus.Success)
                     {
+                        if (sc != null) sc.Close();
                         sc = new Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
                         sc.SendTimeout = sc.ReceiveTimeout = iTimeOut;
                         Thread.Sleep(iConnectBeginWait);
@@ -3683,6 +3704,7 @@ namespace BaseData
                     System.Net.NetworkInformation.PingReply reply = myPing.Send(strIP);
                     if (reply.Status == System.Net.NetworkInformation.IPStatus.Success)
                     {
+                        if (sc != null) sc.Close();
                         sc = new Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
                         sc.SendTimeout = sc.ReceiveTimeout = iTimeOut;
                         Thread.Sleep(iConnectBeginWait);
@@ -3886,6 +3908,7 @@ namespace BaseData
                     System.Net.NetworkInformation.PingReply reply = myPing.Send(strIP);
                     if (reply.Status == System.Net.NetworkInformation.IPStatus.Success)
                     {
+                        if (sc != null) sc.Close();
                         sc = new Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
                         sc.SendTimeout = sc.ReceiveTimeout = iTimeOut;
                         Thread.Sleep(iConnectBeginWait);
@@ -3976,6 +3999,7 @@ namespace BaseData
                         {
                             sc.Send(message);
                             Thread.Sleep(iSendWaitReceive);
+                            k = sc.Receive(response);
                         }
                         else
                         {
@@ -3983,6 +4007,7 @@ namespace BaseData
                             {
                                 sc.Send(message);
                                 Thread.Sleep(iSendWaitReceive);
+                                k = sc.Receive(response);
                             }
                             else
                             {
@@ -4063,6 +4088,7 @@ namespace BaseData
                         System.Net.NetworkInformation.PingReply reply = myPing.Send(strIP);
                         if (reply.Status == System.Net.NetworkInformation.IPStatus.Success)
                         {
+                            if (sc != null) sc.Close();
                             sc = new Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
                             sc.SendTimeout = sc.ReceiveTimeout = iTimeOut;
                             Thread.Sleep(iConnectBeginWait);
@@ -4097,6 +4123,7 @@ namespace BaseData
                         modbusStatus = "Error in send event: " + ex.Message;
                         return false;
                     }
+                    k = sc.Receive(response);
                     for (int i = 6; i < k; i++)
                     {
                         if (i == k - 1)
@@ -4156,6 +4183,7 @@ namespace BaseData
                         System.Net.NetworkInformation.PingReply reply = myPing.Send(strIP);
                         if (reply.Status == System.Net.NetworkInformation.IPStatus.Success)
                         {
+                            if (sc != null) sc.Close();
                             sc = new Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
                             sc.SendTimeout = sc.ReceiveTimeout = iTimeOut;
                             Thread.Sleep(iConnectBeginWait);
@@ -4190,6 +4218,7 @@ namespace BaseData
                         modbusStatus = "Error in send event: " + ex.Message;
                         return false;
                     }
+                    k = sc.Receive(response);
                     for (int i = 6; i < k; i++)
                     {
                         if (i == k - 1)
