@@ -338,6 +338,7 @@ namespace Jalvinor
             catch (Exception ex)
             {
                 BaseData.BaseData.WriteLog(GlobalClass.blWriteLog,"FrmData:button1_Click(object sender, EventArgs e):"+ex.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
