@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -50,20 +51,27 @@ namespace Jalvinor.Tests
         }
 
         // Calibration: saving the input calibration (0x0E A0 05 frame) leaves the serial link usable,
-        // so clearing the demand then reaches the meter (0x2366: channel 0, type 2).
+        // so clearing the demand then reaches the meter (0x2366: channel 0, type 2) and says so; a
+        // clear that no meter answers (another device address) says that it failed.
         [Fact]
         public void CalibrationSaveThenClearReachTheMeter()
         {
+            List<string> texts = new List<string>();
             using (MeterStandIn meter = MeterStandIn.Start("2366 FFFF FFFF\n"))
             using (FrmCalibration frm = new FrmCalibration(true))
-            using (Timer boxes = CloseMessageBoxes())
+            using (Timer boxes = CloseMessageBoxes(texts))
             {
                 meter.UseSerial();
                 frm.Show();
                 Click(frm, "btn_SingleCalibration_Click", "btn_ACSave");
                 Find<CheckBox>(frm, "chk_Demand").Checked = true;
+                texts.Clear();
                 Click(frm, "btn_Clear_Click", "btn_Clear");
                 Assert.Equal(new ushort[] { 0, 2 }, Registers(0x2366, 2));
+                GlobalClass.strAddress = "7";
+                Click(frm, "btn_Clear_Click", "btn_Clear");
+                Language.Ini ini = new Language.Ini(GlobalClass.strLanguage);
+                Assert.Equal(new[] { ini.ReadValue("Message", "ResetSuccessfully"), ini.ReadValue("Message", "FailToReset") }, texts);
             }
         }
 
@@ -94,14 +102,20 @@ namespace Jalvinor.Tests
             frm.GetType().GetMethod(strHandler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { Find<Button>(frm, strButton), EventArgs.Empty });
         }
 
-        // The handlers end with a message box; this closes each one while its loop waits
-        private static Timer CloseMessageBoxes()
+        // The handlers end with a message box; this closes each one while its loop waits, keeping
+        // its text (Mono's message box form holds it in msgbox_text)
+        private static Timer CloseMessageBoxes(List<string> texts = null)
         {
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    if (texts != null && text != null)
+                        texts.Add((string)text.GetValue(f));
                     f.Close();
+                }
             };
             timer.Start();
             return timer;
