@@ -1,165 +1,803 @@
-using System;
-using System.Windows.Forms;
-
 namespace Jalvinor
 {
-    /// <summary>
-    /// 系统设置窗口实现
-    /// </summary>
-    public partial class FrmSetup : Form
+    partial class FrmSetup
     {
-        private void btn_SaveAs_Click(object sender, EventArgs e)
+        private void InitializeComponent()
         {
-            try
-            {
-                SaveFileDialog saveFileDialog1 = new SaveFileDialog();
-                saveFileDialog1.Filter = "xml files (*.xml)|*.xml";
-                saveFileDialog1.RestoreDirectory = true;
-                if (saveFileDialog1.ShowDialog() == DialogResult.OK)
-                {
-                    if (BaseData.XmlHelper.CreateXmlDocument(saveFileDialog1.FileName, "Meter", "utf-8"))
-                    {
-                        if (BaseData.XmlHelper.Open(saveFileDialog1.FileName))
-                        {
-                            //系统设置
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter", "MeterType", "", "");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/MeterType", "Type", "", "AHM3");
-                            if (GlobalClass.blUserModel)
-                                BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/MeterType", "SettingModel", "", "User");
-                            else
-                                BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/MeterType", "SettingModel", "", "Factory");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter", "Parameter", "", "");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "Module1", "", fpSystem_Sheet1.Cells[0, 0].Value != null ? fpSystem_Sheet1.Cells[0, 0].Value.ToString() : "Null");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "Module2", "", fpSystem_Sheet1.Cells[1, 0].Value != null ? fpSystem_Sheet1.Cells[1, 0].Value.ToString() : "Null");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "Module3", "", fpSystem_Sheet1.Cells[2, 0].Value != null ? fpSystem_Sheet1.Cells[2, 0].Value.ToString() : "Null");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "Module4", "", fpSystem_Sheet1.Cells[3, 0].Value != null ? fpSystem_Sheet1.Cells[3, 0].Value.ToString() : "Null");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "OpenDisplayInterface", "", fpSystem_Sheet1.Cells[4, 0].Value != null ? fpSystem_Sheet1.Cells[4, 0].Value.ToString() : "-1");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "Language", "", fpSystem_Sheet1.Cells[5, 0].Value != null ? fpSystem_Sheet1.Cells[5, 0].Value.ToString() : "-1");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "Light", "", fpSystem_Sheet1.Cells[6, 0].Value != null ? fpSystem_Sheet1.Cells[6, 0].Value.ToString() : "-1");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "LithtingTime", "", fpSystem_Sheet1.Cells[7, 0].Value != null ? fpSystem_Sheet1.Cells[7, 0].Value.ToString() : "-1");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "SaveInterval", "", fpSystem_Sheet1.Cells[8, 0].Value != null ? fpSystem_Sheet1.Cells[8, 0].Value.ToString() : "-1");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "ConnectionMode", "", cbo_ConnectionMode.SelectedIndex.ToString());
-                            //测量通道配置
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "U_One", "", fpSignalInput_Sheet1.Cells[0, 0].Value != null ? fpSignalInput_Sheet1.Cells[0, 0].Value.ToString() : "-1");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "U_Two", "", fpSignalInput_Sheet1.Cells[0, 1].Value != null ? fpSignalInput_Sheet1.Cells[0, 1].Value.ToString() : "-1");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "I_One", "", fpSignalInput_Sheet1.Cells[1, 0].Value != null ? fpSignalInput_Sheet1.Cells[1, 0].Value.ToString() : "-1");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "I_Two", "", fpSignalInput_Sheet1.Cells[1, 1].Value != null ? fpSignalInput_Sheet1.Cells[1, 1].Value.ToString() : "-1");
-                            //AO设置
-                            for (int i = 0; i < 8; i++)
-                            {
-                                BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "AO_Project" + (i + 1).ToString(), "", fpAO_Sheet1.Cells[i, 0].Value != null ? fpAO_Sheet1.Cells[i, 0].Value.ToString() : "-1");
-                                BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "AO_Model" + (i + 1).ToString(), "", fpAO_Sheet1.Cells[i, 1].Value != null ? fpAO_Sheet1.Cells[i, 1].Value.ToString() : "-1");
-                                BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "AO_Limit" + (i + 1).ToString(), "", fpAO_Sheet1.Cells[i, 2].Value != null ? fpAO_Sheet1.Cells[i, 2].Value.ToString() : "-1");
-                                BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "AO_Upper" + (i + 1).ToString(), "", fpAO_Sheet1.Cells[i, 4].Value != null ? fpAO_Sheet1.Cells[i, 4].Value.ToString() : "-1");
-                            }
-                            //DI设置
-                            for (int i = 0; i < 16; i++)
-                            {
-                                BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "DI_" + i.ToString(), "", fpDI_Sheet1.Cells[i, 0].Value != null ? fpDI_Sheet1.Cells[i, 0].Value.ToString() : "-1");
-                            }
-                            //DO设置
-                            for (int i = 0; i < 10; i++)
-                            {
-                                BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "DO_" + i.ToString() + "_Model", "", fpDO_Sheet1.Cells[i, 0].Value != null ? fpDO_Sheet1.Cells[i, 0].Value.ToString() : "-1");
-                                BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "DO_" + i.ToString() + "_PulseWidth", "", fpDO_Sheet1.Cells[i, 1].Value != null ? fpDO_Sheet1.Cells[i, 1].Value.ToString() : "-1");
-                                BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "DO_" + i.ToString() + "_Project", "", fpDO_Sheet1.Cells[i, 2].Value != null ? fpDO_Sheet1.Cells[i, 2].Value.ToString() : "-1");
-                                BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "DO_" + i.ToString() + "_BaojingZhi", "", fpDO_Sheet1.Cells[i, 3].Value != null ? fpDO_Sheet1.Cells[i, 3].Value.ToString() : "-1");
-                                BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "DO_" + i.ToString() + "_HuiZhiLiang", "", fpDO_Sheet1.Cells[i, 4].Value != null ? fpDO_Sheet1.Cells[i, 4].Value.ToString() : "-1");
-                                BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "DO_" + i.ToString() + "_YanShiTime", "", fpDO_Sheet1.Cells[i, 5].Value != null ? fpDO_Sheet1.Cells[i, 5].Value.ToString() : "-1");
-                                BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "DO_" + i.ToString() + "_Locking", "", fpDO_Sheet1.Cells[i, 6].Value != null ? fpDO_Sheet1.Cells[i, 6].Value.ToString() : "-1");
-                            }
-                            //需量设置
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "Demand_" + 1 + "_Project", "", sheetView2.Cells[0, 0].Value != null ? sheetView2.Cells[0, 0].Value.ToString() : "-1");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "Demand_" + 1 + "_Model", "", sheetView2.Cells[0, 1].Value != null ? sheetView2.Cells[0, 1].Value.ToString() : "-1");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "Demand_" + 1 + "_SlipDifferential", "", sheetView2.Cells[0, 2].Value != null ? sheetView2.Cells[0, 2].Value.ToString() : "-1");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "Demand_" + 1 + "_CalculationPeriod", "", sheetView2.Cells[0, 3].Value != null ? sheetView2.Cells[0, 3].Value.ToString() : "-1");
-                            //记录上传
-                            for (int i = 0; i < 6; i++)
-                                BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "HistoryRecordType" + i.ToString(), "", fpHistorySaveType_Sheet1.Cells[i, 0].Value != null ? fpHistorySaveType_Sheet1.Cells[i, 0].Value.ToString() : "-1");
-                            //串口设置
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "DeviceAddress1", "", fpSerialPort_Sheet1.Cells[0, 0].Value != null ? fpSerialPort_Sheet1.Cells[0, 0].Value.ToString() : "-1");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "BaudRate1", "", fpSerialPort_Sheet1.Cells[0, 1].Value != null ? fpSerialPort_Sheet1.Cells[0, 1].Value.ToString() : "-1");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "DataFmart1", "", fpSerialPort_Sheet1.Cells[0, 2].Value != null ? fpSerialPort_Sheet1.Cells[0, 2].Value.ToString() : "-1");
-                            //TCP-IP
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "TCPIP_DHCP", "", fpTCPIP_Sheet1.Cells[0, 0].Value != null ? fpTCPIP_Sheet1.Cells[0, 0].Value.ToString() : "-1");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "TCPIP_ConnType", "", fpTCPIP_Sheet1.Cells[1, 0].Value != null ? fpTCPIP_Sheet1.Cells[1, 0].Value.ToString() : "-1");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "TCPIP_Port", "", fpTCPIP_Sheet1.Cells[2, 0].Value != null ? fpTCPIP_Sheet1.Cells[2, 0].Value.ToString() : "-1");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "TCPIP_LocalIP", "", mtxt_LocalIP.Text);
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "TCPIP_RemoteIP", "", mtxt_RemoteIP.Text);
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "TCPIP_SubnetMask", "", mtxt_SubnetMask.Text);
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "TCPIP_Gateway", "", mtxt_Gateway.Text);
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "TCPIP_MACAdress", "", mtxt_MACAddress.Text);
-                            //WIFI设置
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "WiFi_DHCP", "", fpWiFi_Sheet1.Cells[0, 0].Value != null ? fpWiFi_Sheet1.Cells[0, 0].Value.ToString() : "-1");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "WiFi_ConnType", "", fpWiFi_Sheet1.Cells[1, 0].Value != null ? fpWiFi_Sheet1.Cells[1, 0].Value.ToString() : "-1");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "WiFi_Port", "", fpWiFi_Sheet1.Cells[2, 0].Value != null ? fpWiFi_Sheet1.Cells[2, 0].Value.ToString() : "-1");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "WiFi_LocalIP", "", mtxt_LocalIP_Wifi.Text);
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "WiFi_RemoteIP", "", mtxt_RemoteIP_Wifi.Text);
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "WiFi_SubnetMask", "", mtxt_SubnetMask_Wifi.Text);
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "WiFi_Gateway", "", mtxt_Gateway_Wifi.Text);
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "WiFi_MACAdress", "", mtxt_MACAddress_Wifi.Text);
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "WiFi_Type", "", fpWiFi_Sheet1.Cells[8, 0].Value != null ? fpWiFi_Sheet1.Cells[8, 0].Value.ToString() : "-1");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "WiFi_EncryptionMode", "", fpWiFi_Sheet1.Cells[10, 0].Value != null ? fpWiFi_Sheet1.Cells[10, 0].Value.ToString() : "-1");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "WiFi_SSID", "", mtxt_SSID.Text.Trim());
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "WiFi_WEP_PW_Length", "", fpWiFi_Sheet1.Cells[11, 0].Value != null ? fpWiFi_Sheet1.Cells[11, 0].Value.ToString() : "-1");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "WiFi_I01", "", fpWiFi_Sheet1.Cells[12, 0].Value != null ? fpWiFi_Sheet1.Cells[12, 0].Value.ToString() : "-1");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "WiFi_WEP_PW", "", mtxt_WEPPW.Text.Trim());
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "WiFi_WAP_PW", "", mtxt_WAPPW.Text.Trim());
-                            //GPRS设置
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "GPRS_DHCP", "", fpGPRS_Sheet1.Cells[0, 0].Value != null ? fpGPRS_Sheet1.Cells[0, 0].Value.ToString() : "-1");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "GPRS_ConnType", "", fpGPRS_Sheet1.Cells[1, 0].Value != null ? fpGPRS_Sheet1.Cells[1, 0].Value.ToString() : "-1");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "GPRS_Port", "", fpGPRS_Sheet1.Cells[2, 0].Value != null ? fpGPRS_Sheet1.Cells[2, 0].Value.ToString() : "-1");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "GPRS_LocalIP", "", mtxt_LocalIP_GPRS.Text);
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "GPRS_GPRSConn", "", fpGPRS_Sheet1.Cells[5, 0].Value != null ? fpGPRS_Sheet1.Cells[5, 0].Value.ToString() : "-1");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "GPRS_WorkType", "", fpGPRS_Sheet1.Cells[6, 0].Value != null ? fpGPRS_Sheet1.Cells[6, 0].Value.ToString() : "-1");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "GPRS_GPRSConnType", "", fpGPRS_Sheet1.Cells[7, 0].Value != null ? fpGPRS_Sheet1.Cells[7, 0].Value.ToString() : "-1");
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "GPRS_DomainName", "", mtxt_GPRS_DomainName.Text);
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "GPRS_ServiceCenter", "", mtxt_GPRS_ServiceCenter.Text);
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "GPRS_AdminPW", "", mtxt_GPRS_AdminPW.Text);
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "GPRS_UserNumber1", "", mtxt_GPRS_UserNumber1.Text);
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "GPRS_UserNumber2", "", mtxt_GPRS_UserNumber2.Text);
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "GPRS_UserNumber3", "", mtxt_GPRS_UserNumber3.Text);
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "GPRS_CompanyName", "", mtxt_GPRS_CompanyName.Text);
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "GPRS_UserCode", "", mtxt_GPRS_UserCode.Text);
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "GPRS_ANP", "", mtxt_GPRS_ANP.Text);
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "GPRS_APN_UserCode", "", mtxt_GPRS_APN_UserCode.Text);
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "GPRS_APN_UserName", "", mtxt_GPRS_APN_UserName.Text);
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "GPRS_HertTime", "", mtxt_GPRS_HertTime.Text);
-                            BaseData.XmlHelper.Append(saveFileDialog1.FileName, "/Meter/Parameter", "GPRS_Password", "", mtxt_GPRS_Password.Text);
-                            if (BaseData.XmlHelper.Close(saveFileDialog1.FileName))
-                            {
-                                MessageBox.Show(ini.ReadValue("Message", "SucceedInCreateFile"));
-                                return;
-                            }
-                        }
-                    }
-                    MessageBox.Show(ini.ReadValue("Message", "FailToSaveTheDataPleaseTryAgain"));
-                }
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ini.ReadValue("Message", "FailToSaveTheDataPleaseTryAgain"));
-                BaseData.BaseData.WriteLog(GlobalClass.blWriteLog, "FrmMain:btn_SaveAs_Click(object sender, EventArgs e):" + ex.ToString());
-            }
-        }
-
-        private void btn_Open_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                OpenFileDialog openFileDialog = new OpenFileDialog();
-                openFileDialog.Filter = "xml files (*.xml)|*.xml";
-                openFileDialog.RestoreDirectory = true;
-                if (openFileDialog.ShowDialog() == DialogResult.OK)
-                {
-                    Open(openFileDialog.FileName, false);
-                }
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ini.ReadValue("Message", "ErrorInReadingTheDocument") + ":" + ex.ToString());
-                BaseData.BaseData.WriteLog(GlobalClass.blWriteLog, "FrmMain:btn_Open_Click(object sender, EventArgs e):" + ex.ToString());
-            }
+            this.components = new System.ComponentModel.Container();
+            FarPoint.Win.Spread.CellType.DateTimeCellType dateTimeCellType1 = new FarPoint.Win.Spread.CellType.DateTimeCellType();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmSetup));
+            FarPoint.Win.Spread.CellType.ButtonCellType buttonCellType1 = new FarPoint.Win.Spread.CellType.ButtonCellType();
+            FarPoint.Win.Spread.CellType.ButtonCellType buttonCellType2 = new FarPoint.Win.Spread.CellType.ButtonCellType();
+            FarPoint.Win.Spread.CellType.ButtonCellType buttonCellType3 = new FarPoint.Win.Spread.CellType.ButtonCellType();
+            FarPoint.Win.Spread.CellType.CheckBoxCellType checkBoxCellType1 = new FarPoint.Win.Spread.CellType.CheckBoxCellType();
+            FarPoint.Win.Spread.CellType.NumberCellType numberCellType1 = new FarPoint.Win.Spread.CellType.NumberCellType();
+            FarPoint.Win.Spread.CellType.NumberCellType numberCellType2 = new FarPoint.Win.Spread.CellType.NumberCellType();
+            FarPoint.Win.Spread.CellType.NumberCellType numberCellType3 = new FarPoint.Win.Spread.CellType.NumberCellType();
+            FarPoint.Win.Spread.CellType.NumberCellType numberCellType4 = new FarPoint.Win.Spread.CellType.NumberCellType();
+            FarPoint.Win.Spread.CellType.NumberCellType numberCellType5 = new FarPoint.Win.Spread.CellType.NumberCellType();
+            FarPoint.Win.Spread.CellType.NumberCellType numberCellType6 = new FarPoint.Win.Spread.CellType.NumberCellType();
+            FarPoint.Win.Spread.CellType.NumberCellType numberCellType7 = new FarPoint.Win.Spread.CellType.NumberCellType();
+            FarPoint.Win.Spread.CellType.NumberCellType numberCellType8 = new FarPoint.Win.Spread.CellType.NumberCellType();
+            FarPoint.Win.Spread.CellType.NumberCellType numberCellType9 = new FarPoint.Win.Spread.CellType.NumberCellType();
+            FarPoint.Win.Spread.CellType.NumberCellType numberCellType10 = new FarPoint.Win.Spread.CellType.NumberCellType();
+            FarPoint.Win.Spread.CellType.NumberCellType numberCellType11 = new FarPoint.Win.Spread.CellType.NumberCellType();
+            FarPoint.Win.Spread.CellType.NumberCellType numberCellType12 = new FarPoint.Win.Spread.CellType.NumberCellType();
+            FarPoint.Win.Spread.CellType.NumberCellType numberCellType13 = new FarPoint.Win.Spread.CellType.NumberCellType();
+            FarPoint.Win.Spread.CellType.NumberCellType numberCellType14 = new FarPoint.Win.Spread.CellType.NumberCellType();
+            FarPoint.Win.Spread.CellType.NumberCellType numberCellType15 = new FarPoint.Win.Spread.CellType.NumberCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCellType1 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCellType2 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            this.tp_SetUp = new System.Windows.Forms.TabControl();
+            this.tp_System = new System.Windows.Forms.TabPage();
+            this.fpSystem = new FarPoint.Win.Spread.FpSpread();
+            this.fpSystem_Sheet1 = new FarPoint.Win.Spread.SheetView();
+            this.btn_down = new System.Windows.Forms.Button();
+            this.chk_RI5x0 = new System.Windows.Forms.CheckBox();
+            this.btn_DisModify = new System.Windows.Forms.Button();
+            this.btn_EnModify = new System.Windows.Forms.Button();
+            this.tp_SignalInput = new System.Windows.Forms.TabPage();
+            this.fpSignalInput = new FarPoint.Win.Spread.FpSpread();
+            this.fpSignalInput_Sheet1 = new FarPoint.Win.Spread.SheetView();
+            this.cbo_F = new System.Windows.Forms.ComboBox();
+            this.lbl_F = new System.Windows.Forms.Label();
+            this.cbo_ConnectionMode = new System.Windows.Forms.ComboBox();
+            this.lbl_ConnectionMode = new System.Windows.Forms.Label();
+            this.tp_Demand = new System.Windows.Forms.TabPage();
+            this.label2 = new System.Windows.Forms.Label();
+            this.fpDemand = new FarPoint.Win.Spread.FpSpread();
+            this.sheetView2 = new FarPoint.Win.Spread.SheetView();
+            this.tp_Quality = new System.Windows.Forms.TabPage();
+            this.fp_RVC = new FarPoint.Win.Spread.FpSpread();
+            this.fp_RVC_Sheet1 = new FarPoint.Win.Spread.SheetView();
+            this.fpLimit = new FarPoint.Win.Spread.FpSpread();
+            this.fpLimit_Sheet1 = new FarPoint.Win.Spread.SheetView();
+            this.chk_GZLB_Enable = new System.Windows.Forms.CheckBox();
+            this.chk_U_Enable = new System.Windows.Forms.CheckBox();
+            this.fpPGQ = new FarPoint.Win.Spread.FpSpread();
+            this.fpPGQ_Sheet1 = new FarPoint.Win.Spread.SheetView();
+            this.fpUpDown = new FarPoint.Win.Spread.FpSpread();
+            this.fpUpDown_Sheet1 = new FarPoint.Win.Spread.SheetView();
+            this.tp_Epq = new System.Windows.Forms.TabPage();
+            this.tabControl1 = new System.Windows.Forms.TabControl();
+            this.tp_day_tari = new System.Windows.Forms.TabPage();
+            this.fpExpenseRate = new FarPoint.Win.Spread.FpSpread();
+            this.fpExpenseRate_Sheet1 = new FarPoint.Win.Spread.SheetView();
+            this.tp_week_tari = new System.Windows.Forms.TabPage();
+            this.fp_WeekTariffs = new FarPoint.Win.Spread.FpSpread();
+            this.fp_WeekTariffs_Sheet1 = new FarPoint.Win.Spread.SheetView();
+            this.tp_month_tari = new System.Windows.Forms.TabPage();
+            this.fp_MonthTariffs = new FarPoint.Win.Spread.FpSpread();
+            this.fp_MonthTariffs_Sheet1 = new FarPoint.Win.Spread.SheetView();
+            this.tp_Holiday = new System.Windows.Forms.TabPage();
+            this.fp_ExpenserateHoliday = new FarPoint.Win.Spread.FpSpread();
+            this.fp_ExpenserateHoliday_Sheet1 = new FarPoint.Win.Spread.SheetView();
+            this.lbl_RateType = new System.Windows.Forms.Label();
+            this.cbo_RateType = new System.Windows.Forms.ComboBox();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.label3 = new System.Windows.Forms.Label();
+            this.nud_day = new System.Windows.Forms.NumericUpDown();
+            this.lbl_hour = new System.Windows.Forms.Label();
+            this.lbl_ReadTime = new System.Windows.Forms.Label();
+            this.lbl_day = new System.Windows.Forms.Label();
+            this.nud_hour = new System.Windows.Forms.NumericUpDown();
+            this.gb_RateHoliday = new System.Windows.Forms.GroupBox();
+            this.lst_RateHoliday_Public = new System.Windows.Forms.ListBox();
+            this.rdo_RateHoliday_Fixed = new System.Windows.Forms.RadioButton();
+            this.lst_RateHoliday_Adjust = new System.Windows.Forms.ListBox();
+            this.rdo_RateHoliday_Adjust = new System.Windows.Forms.RadioButton();
+            this.btn_RateHoliday = new System.Windows.Forms.Button();
+            this.dtp_RateHoliday = new System.Windows.Forms.DateTimePicker();
+            this.tp_AO = new System.Windows.Forms.TabPage();
+            this.fpAO = new FarPoint.Win.Spread.FpSpread();
+            this.fpAO_Sheet1 = new FarPoint.Win.Spread.SheetView();
+            this.tp_DI = new System.Windows.Forms.TabPage();
+            this.fpDI = new FarPoint.Win.Spread.FpSpread();
+            this.fpDI_Sheet1 = new FarPoint.Win.Spread.SheetView();
+            this.label1 = new System.Windows.Forms.Label();
+            this.nud_DIDelay = new System.Windows.Forms.NumericUpDown();
+            this.lbl_didelay = new System.Windows.Forms.Label();
+            this.tp_DO = new System.Windows.Forms.TabPage();
+            this.lblH10 = new System.Windows.Forms.Label();
+            this.lblB10 = new System.Windows.Forms.Label();
+            this.lblH9 = new System.Windows.Forms.Label();
+            this.lblB9 = new System.Windows.Forms.Label();
+            this.lblH8 = new System.Windows.Forms.Label();
+            this.lblB8 = new System.Windows.Forms.Label();
+            this.lblH7 = new System.Windows.Forms.Label();
+            this.lblB7 = new System.Windows.Forms.Label();
+            this.lblH6 = new System.Windows.Forms.Label();
+            this.lblB6 = new System.Windows.Forms.Label();
+            this.lblH5 = new System.Windows.Forms.Label();
+            this.lblB5 = new System.Windows.Forms.Label();
+            this.lblH4 = new System.Windows.Forms.Label();
+            this.lblB4 = new System.Windows.Forms.Label();
+            this.lblH3 = new System.Windows.Forms.Label();
+            this.lblB3 = new System.Windows.Forms.Label();
+            this.lblH2 = new System.Windows.Forms.Label();
+            this.lblB2 = new System.Windows.Forms.Label();
+            this.lblH1 = new System.Windows.Forms.Label();
+            this.lblB1 = new System.Windows.Forms.Label();
+            this.fpDO = new FarPoint.Win.Spread.FpSpread();
+            this.fpDO_Sheet1 = new FarPoint.Win.Spread.SheetView();
+            this.tp_HistoryRecordPara = new System.Windows.Forms.TabPage();
+            this.fpSpread1 = new FarPoint.Win.Spread.FpSpread();
+            this.fpSpread1_Sheet1 = new FarPoint.Win.Spread.SheetView();
+            this.numericUpDown1 = new System.Windows.Forms.NumericUpDown();
+            this.lbl_SaveInterval = new System.Windows.Forms.Label();
+            this.fpHistorySaveType = new FarPoint.Win.Spread.FpSpread();
+            this.fpHistorySaveType_Sheet1 = new FarPoint.Win.Spread.SheetView();
+            this.tp_CommSetting = new System.Windows.Forms.TabPage();
+            this.tc_CommSetting = new System.Windows.Forms.TabControl();
+            this.tp_SerialPort = new System.Windows.Forms.TabPage();
+            this.fpSerialPort = new FarPoint.Win.Spread.FpSpread();
+            this.fpSerialPort_Sheet1 = new FarPoint.Win.Spread.SheetView();
+            this.tp_TCPIP = new System.Windows.Forms.TabPage();
+            this.mtxt_MACAddress = new System.Windows.Forms.MaskedTextBox();
+            this.mtxt_Gateway = new IPAddressControlLib.IPAddressControl();
+            this.mtxt_SubnetMask = new IPAddressControlLib.IPAddressControl();
+            this.mtxt_RemoteIP = new IPAddressControlLib.IPAddressControl();
+            this.mtxt_LocalIP = new IPAddressControlLib.IPAddressControl();
+            this.fpTCPIP = new FarPoint.Win.Spread.FpSpread();
+            this.fpTCPIP_Sheet1 = new FarPoint.Win.Spread.SheetView();
+            this.tp_WiFi = new System.Windows.Forms.TabPage();
+            this.mtxt_WAPPW = new TextBoxOnlyIntOrLetter.MaskedTextBox();
+            this.mtxt_WEPPW = new TextBoxOnlyIntOrLetter.MaskedTextBox();
+            this.mtxt_SSID = new TextBoxOnlyIntOrLetter.MaskedTextBox();
+            this.mtxt_MACAddress_Wifi = new System.Windows.Forms.MaskedTextBox();
+            this.mtxt_Gateway_Wifi = new IPAddressControlLib.IPAddressControl();
+            this.mtxt_SubnetMask_Wifi = new IPAddressControlLib.IPAddressControl();
+            this.mtxt_RemoteIP_Wifi = new IPAddressControlLib.IPAddressControl();
+            this.mtxt_LocalIP_Wifi = new IPAddressControlLib.IPAddressControl();
+            this.fpWiFi = new FarPoint.Win.Spread.FpSpread();
+            this.fpWiFi_Sheet1 = new FarPoint.Win.Spread.SheetView();
+            this.tp_GPRS = new System.Windows.Forms.TabPage();
+            this.mtxt_GPRS_Password = new TextBoxOnlyIntOrLetter.MaskedTextBox();
+            this.mtxt_GPRS_APN_UserName = new TextBoxOnlyIntOrLetter.MaskedTextBox();
+            this.mtxt_GPRS_APN_UserCode = new TextBoxOnlyIntOrLetter.MaskedTextBox();
+            this.mtxt_GPRS_ANP = new TextBoxOnlyIntOrLetter.MaskedTextBox();
+            this.mtxt_GPRS_UserCode = new TextBoxOnlyIntOrLetter.MaskedTextBox();
+            this.mtxt_GPRS_CompanyName = new TextBoxOnlyIntOrLetter.MaskedTextBox();
+            this.mtxt_GPRS_HertTime = new TextBoxOnlyIntOrLetter.MaskedTextBox();
+            this.mtxt_GPRS_UserNumber3 = new TextBoxOnlyIntOrLetter.MaskedTextBox();
+            this.mtxt_GPRS_DomainName = new TextBoxOnlyIntOrLetter.MaskedTextBox();
+            this.mtxt_GPRS_AdminPW = new TextBoxOnlyIntOrLetter.MaskedTextBox();
+            this.mtxt_GPRS_UserNumber2 = new TextBoxOnlyIntOrLetter.MaskedTextBox();
+            this.mtxt_GPRS_UserNumber1 = new TextBoxOnlyIntOrLetter.MaskedTextBox();
+            this.mtxt_GPRS_ServiceCenter = new TextBoxOnlyIntOrLetter.MaskedTextBox();
+            this.mtxt_LocalIP_GPRS = new IPAddressControlLib.IPAddressControl();
+            this.fpGPRS = new FarPoint.Win.Spread.FpSpread();
+            this.fpGPRS_Sheet1 = new FarPoint.Win.Spread.SheetView();
+            this.tp_DP = new System.Windows.Forms.TabPage();
+            this.fpDP = new FarPoint.Win.Spread.FpSpread();
+            this.fpDP_Sheet1 = new FarPoint.Win.Spread.SheetView();
+            this.tp_MBUS = new System.Windows.Forms.TabPage();
+            this.maskedTextBox3 = new TextBoxOnlyIntOrLetter.MaskedTextBox();
+            this.maskedTextBox1 = new TextBoxOnlyIntOrLetter.MaskedTextBox();
+            this.fpSpread2 = new FarPoint.Win.Spread.FpSpread();
+            this.fpSpread2_Sheet1 = new FarPoint.Win.Spread.SheetView();
+            this.tp_BACMSTP = new System.Windows.Forms.TabPage();
+            this.fpSpread3 = new FarPoint.Win.Spread.FpSpread();
+            this.sheetView1 = new FarPoint.Win.Spread.SheetView();
+            this.tp_Calibration = new System.Windows.Forms.TabPage();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.chk_LoadCruve = new System.Windows.Forms.CheckBox();
+            this.chk_Record = new System.Windows.Forms.CheckBox();
+            this.chk_Timing = new System.Windows.Forms.CheckBox();
+            this.chk_Count = new System.Windows.Forms.CheckBox();
+            this.chk_Event = new System.Windows.Forms.CheckBox();
+            this.chk_Max = new System.Windows.Forms.CheckBox();
+            this.chk_Demand = new System.Windows.Forms.CheckBox();
+            this.chk_Epq = new System.Windows.Forms.CheckBox();
+            this.btn_Clear = new System.Windows.Forms.Button();
+            this.mtxt_PassWord = new TextBoxOnlyIntOrLetter.MaskedTextBox();
+            this.lbl_Password = new System.Windows.Forms.Label();
+            this.gb_AOCalibration = new System.Windows.Forms.GroupBox();
+            this.btn_AOSave = new System.Windows.Forms.Button();
+            this.lbl_CalibrationNo = new System.Windows.Forms.Label();
+            this.lbl_FullScale = new System.Windows.Forms.Label();
+            this.cbo_AO_Adjust = new System.Windows.Forms.ComboBox();
+            this.cbo_FullDegree = new System.Windows.Forms.ComboBox();
+            this.btn_Abatement1 = new System.Windows.Forms.Button();
+            this.btn_Abatement2 = new System.Windows.Forms.Button();
+            this.btn_Plus1 = new System.Windows.Forms.Button();
+            this.btn_Abatement3 = new System.Windows.Forms.Button();
+            this.btn_Plus2 = new System.Windows.Forms.Button();
+            this.btn_Abatement5 = new System.Windows.Forms.Button();
+            this.btn_Abatement4 = new System.Windows.Forms.Button();
+            this.btn_Plus3 = new System.Windows.Forms.Button();
+            this.btn_Plus5 = new System.Windows.Forms.Button();
+            this.btn_Plus4 = new System.Windows.Forms.Button();
+            this.mtxt_AOCalibrationValue = new TextBoxOnlyIntOrLetter.MaskedTextBox();
+            this.gb_AICalibration = new System.Windows.Forms.GroupBox();
+            this.btn_CalibrationFull = new System.Windows.Forms.Button();
+            this.btn_CalbrationZero = new System.Windows.Forms.Button();
+            this.lbl_AIMode = new System.Windows.Forms.Label();
+            this.lbl_AICalibrationNo = new System.Windows.Forms.Label();
+            this.cbo_AIadjust = new System.Windows.Forms.ComboBox();
+            this.gb_InputSingleCalibration = new System.Windows.Forms.GroupBox();
+            this.btn_ACSave = new System.Windows.Forms.Button();
+            this.btn_PS = new System.Windows.Forms.Button();
+            this.btn_Phasic = new System.Windows.Forms.Button();
+            this.btn_Q = new System.Windows.Forms.Button();
+            this.btn_UIFull = new System.Windows.Forms.Button();
+            this.btn_UIZero = new System.Windows.Forms.Button();
+            this.btn_Send = new System.Windows.Forms.Button();
+            this.btn_Receive = new System.Windows.Forms.Button();
+            this.timer_GetDOStatus = new System.Windows.Forms.Timer(this.components);
+            this.btn_EnterOrExit = new System.Windows.Forms.Button();
+            this.btn_ShowDeviceInfo = new System.Windows.Forms.Button();
+            this.btn_Open = new System.Windows.Forms.Button();
+            this.btn_Default = new System.Windows.Forms.Button();
+            this.btn_SaveAs = new System.Windows.Forms.Button();
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.label4 = new System.Windows.Forms.Label();
+            this.cbo_I = new System.Windows.Forms.ComboBox();
+            this.btn_I = new System.Windows.Forms.Button();
+            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.tp_SetUp.SuspendLayout();
+            this.tp_System.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fpSystem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpSystem_Sheet1)).BeginInit();
+            this.tp_SignalInput.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fpSignalInput)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpSignalInput_Sheet1)).BeginInit();
+            this.tp_Demand.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fpDemand)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sheetView2)).BeginInit();
+            this.tp_Quality.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fp_RVC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fp_RVC_Sheet1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpLimit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpLimit_Sheet1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpPGQ)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpPGQ_Sheet1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpUpDown_Sheet1)).BeginInit();
+            this.tp_Epq.SuspendLayout();
+            this.tabControl1.SuspendLayout();
+            this.tp_day_tari.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fpExpenseRate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpExpenseRate_Sheet1)).BeginInit();
+            this.tp_week_tari.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fp_WeekTariffs)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fp_WeekTariffs_Sheet1)).BeginInit();
+            this.tp_month_tari.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fp_MonthTariffs)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fp_MonthTariffs_Sheet1)).BeginInit();
+            this.tp_Holiday.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fp_ExpenserateHoliday)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fp_ExpenserateHoliday_Sheet1)).BeginInit();
+            this.groupBox2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nud_day)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nud_hour)).BeginInit();
+            this.gb_RateHoliday.SuspendLayout();
+            this.tp_AO.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fpAO)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpAO_Sheet1)).BeginInit();
+            this.tp_DI.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fpDI)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpDI_Sheet1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nud_DIDelay)).BeginInit();
+            this.tp_DO.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fpDO)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpDO_Sheet1)).BeginInit();
+            this.tp_HistoryRecordPara.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fpSpread1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpSpread1_Sheet1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpHistorySaveType)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpHistorySaveType_Sheet1)).BeginInit();
+            this.tp_CommSetting.SuspendLayout();
+            this.tc_CommSetting.SuspendLayout();
+            this.tp_SerialPort.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fpSerialPort)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpSerialPort_Sheet1)).BeginInit();
+            this.tp_TCPIP.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fpTCPIP)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpTCPIP_Sheet1)).BeginInit();
+            this.tp_WiFi.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fpWiFi)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpWiFi_Sheet1)).BeginInit();
+            this.tp_GPRS.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fpGPRS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpGPRS_Sheet1)).BeginInit();
+            this.tp_DP.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fpDP)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpDP_Sheet1)).BeginInit();
+            this.tp_MBUS.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fpSpread2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpSpread2_Sheet1)).BeginInit();
+            this.tp_BACMSTP.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fpSpread3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sheetView1)).BeginInit();
+            this.tp_Calibration.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            this.gb_AOCalibration.SuspendLayout();
+            this.gb_AICalibration.SuspendLayout();
+            this.gb_InputSingleCalibration.SuspendLayout();
+            this.groupBox3.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // tp_SetUp
+            // 
+            this.tp_SetUp.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.tp_SetUp.Controls.Add(this.tp_System);
+            this.tp_SetUp.Controls.Add(this.tp_SignalInput);
+            this.tp_SetUp.Controls.Add(this.tp_Demand);
+            this.tp_SetUp.Controls.Add(this.tp_Quality);
+            this.tp_SetUp.Controls.Add(this.tp_Epq);
+            this.tp_SetUp.Controls.Add(this.tp_AO);
+            this.tp_SetUp.Controls.Add(this.tp_DI);
+            this.tp_SetUp.Controls.Add(this.tp_DO);
+            this.tp_SetUp.Controls.Add(this.tp_HistoryRecordPara);
+            this.tp_SetUp.Controls.Add(this.tp_CommSetting);
+            this.tp_SetUp.Controls.Add(this.tp_Calibration);
+            this.tp_SetUp.Location = new System.Drawing.Point(12, 7);
+            this.tp_SetUp.Margin = new System.Windows.Forms.Padding(3, 5, 3, 5);
+            this.tp_SetUp.Name = "tp_SetUp";
+            this.tp_SetUp.SelectedIndex = 0;
+            this.tp_SetUp.Size = new System.Drawing.Size(950, 599);
+            this.tp_SetUp.TabIndex = 55;
+            this.tp_SetUp.SelectedIndexChanged += new System.EventHandler(this.tp_SetUp_SelectedIndexChanged);
+            // 
+            // tp_System
+            // 
+            this.tp_System.Controls.Add(this.fpSystem);
+            this.tp_System.Controls.Add(this.btn_down);
+            this.tp_System.Controls.Add(this.chk_RI5x0);
+            this.tp_System.Controls.Add(this.btn_DisModify);
+            this.tp_System.Controls.Add(this.btn_EnModify);
+            this.tp_System.Location = new System.Drawing.Point(4, 22);
+            this.tp_System.Margin = new System.Windows.Forms.Padding(3, 5, 3, 5);
+            this.tp_System.Name = "tp_System";
+            this.tp_System.Padding = new System.Windows.Forms.Padding(3, 5, 3, 5);
+            this.tp_System.Size = new System.Drawing.Size(942, 573);
+            this.tp_System.TabIndex = 0;
+            this.tp_System.Text = "系统";
+            this.tp_System.UseVisualStyleBackColor = true;
+            // 
+            // fpSystem
+            // 
+            this.fpSystem.AccessibleDescription = "fpSystem, Sheet1, Row 0, Column 0, ";
+            this.fpSystem.HorizontalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.Never;
+            this.fpSystem.Location = new System.Drawing.Point(23, 23);
+            this.fpSystem.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.fpSystem.Name = "fpSystem";
+            this.fpSystem.Sheets.AddRange(new FarPoint.Win.Spread.SheetView[] {
+            this.fpSystem_Sheet1});
+            this.fpSystem.Size = new System.Drawing.Size(547, 249);
+            this.fpSystem.TabIndex = 0;
+            this.fpSystem.VerticalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.Never;
+            this.fpSystem.ButtonClicked += new FarPoint.Win.Spread.EditorNotifyEventHandler(this.fpSystem_ButtonClicked);
+            // 
+            // fpSystem_Sheet1
+            // 
+            this.fpSystem_Sheet1.Reset();
+            this.fpSystem_Sheet1.SheetName = "Sheet1";
+            // Formulas and custom names must be loaded with R1C1 reference style
+            this.fpSystem_Sheet1.ReferenceStyle = FarPoint.Win.Spread.Model.ReferenceStyle.R1C1;
+            this.fpSystem_Sheet1.ColumnCount = 5;
+            this.fpSystem_Sheet1.RowCount = 10;
+            this.fpSystem_Sheet1.Cells.Get(0, 0).ColumnSpan = 5;
+            this.fpSystem_Sheet1.Cells.Get(0, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(0, 0).Locked = true;
+            this.fpSystem_Sheet1.Cells.Get(0, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fpSystem_Sheet1.Cells.Get(0, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(0, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fpSystem_Sheet1.Cells.Get(0, 2).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(0, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(0, 4).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(1, 0).ColumnSpan = 5;
+            this.fpSystem_Sheet1.Cells.Get(1, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(1, 0).Locked = true;
+            this.fpSystem_Sheet1.Cells.Get(1, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fpSystem_Sheet1.Cells.Get(1, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(1, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fpSystem_Sheet1.Cells.Get(1, 2).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(1, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(1, 4).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(2, 0).ColumnSpan = 5;
+            this.fpSystem_Sheet1.Cells.Get(2, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(2, 0).Locked = true;
+            this.fpSystem_Sheet1.Cells.Get(2, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fpSystem_Sheet1.Cells.Get(2, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(2, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fpSystem_Sheet1.Cells.Get(2, 2).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(2, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(2, 4).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(3, 0).ColumnSpan = 5;
+            this.fpSystem_Sheet1.Cells.Get(3, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(3, 0).Locked = true;
+            this.fpSystem_Sheet1.Cells.Get(3, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fpSystem_Sheet1.Cells.Get(3, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(3, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fpSystem_Sheet1.Cells.Get(3, 2).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(3, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(3, 4).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            dateTimeCellType1.Calendar = ((System.Globalization.Calendar)(resources.GetObject("dateTimeCellType99.Calendar")));
+            dateTimeCellType1.CalendarShowSurroundingDays = true;
+            dateTimeCellType1.CalendarSingleLineHeader = FarPoint.PluginCalendar.WinForms.SingleLineHeader.None;
+            dateTimeCellType1.CalendarSurroundingDaysColor = System.Drawing.SystemColors.GrayText;
+            dateTimeCellType1.DateDefault = new System.DateTime(2015, 4, 24, 14, 59, 0, 0);
+            dateTimeCellType1.DateTimeFormat = FarPoint.Win.Spread.CellType.DateTimeFormat.UserDefined;
+            dateTimeCellType1.DropDownButton = true;
+            dateTimeCellType1.MaximumTime = System.TimeSpan.Parse("23:59:59.9999999");
+            dateTimeCellType1.TimeDefault = new System.DateTime(2015, 4, 24, 14, 59, 0, 0);
+            dateTimeCellType1.UserDefinedFormat = "yyyy-MM-dd HH:mm:ss";
+            dateTimeCellType1.WordWrap = true;
+            this.fpSystem_Sheet1.Cells.Get(4, 0).CellType = dateTimeCellType1;
+            this.fpSystem_Sheet1.Cells.Get(4, 0).ColumnSpan = 3;
+            this.fpSystem_Sheet1.Cells.Get(4, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(4, 0).NoteStyle = FarPoint.Win.Spread.NoteStyle.StickyNote;
+            this.fpSystem_Sheet1.Cells.Get(4, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fpSystem_Sheet1.Cells.Get(4, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(4, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            buttonCellType1.ButtonColor2 = System.Drawing.SystemColors.ButtonFace;
+            buttonCellType1.Text = "更新";
+            this.fpSystem_Sheet1.Cells.Get(4, 2).CellType = buttonCellType1;
+            this.fpSystem_Sheet1.Cells.Get(4, 2).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(4, 2).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            buttonCellType2.ButtonColor2 = System.Drawing.SystemColors.ButtonFace;
+            buttonCellType2.Text = "更新";
+            this.fpSystem_Sheet1.Cells.Get(4, 3).CellType = buttonCellType2;
+            this.fpSystem_Sheet1.Cells.Get(4, 3).ColumnSpan = 2;
+            this.fpSystem_Sheet1.Cells.Get(4, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
+            this.fpSystem_Sheet1.Cells.Get(4, 4).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            buttonCellType3.ButtonColor2 = System.Drawing.SystemColors.ButtonFace;
+            buttonCellType3.Text = "与PC时间同步";
+            this.fpSystem_Sheet1.Cells.Get(5, 0).CellType = buttonCellType3;
+            this.fpSystem_Sheet1.Cells.Get(5, 0).ColumnSpan = 5;
+            this.fpSystem_Sheet1.Cells.Get(5, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
+            this.fpSystem_Sheet1.Cells.Get(5, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fpSystem_Sheet1.Cells.Get(5, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(5, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fpSystem_Sheet1.Cells.Get(5, 2).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(5, 2).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fpSystem_Sheet1.Cells.Get(5, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(5, 4).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(6, 0).CellType = checkBoxCellType1;
+            this.fpSystem_Sheet1.Cells.Get(6, 0).ColumnSpan = 5;
+            this.fpSystem_Sheet1.Cells.Get(6, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(6, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fpSystem_Sheet1.Cells.Get(6, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(6, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fpSystem_Sheet1.Cells.Get(6, 2).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(6, 2).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fpSystem_Sheet1.Cells.Get(6, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(6, 4).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            numberCellType1.DecimalPlaces = 0;
+            numberCellType1.MaximumValue = 12D;
+            numberCellType1.MinimumValue = 0D;
+            numberCellType1.SpinButton = true;
+            numberCellType1.SpinDecimalIncrement = 1F;
+            this.fpSystem_Sheet1.Cells.Get(7, 0).CellType = numberCellType1;
+            this.fpSystem_Sheet1.Cells.Get(7, 0).ColumnSpan = 5;
+            this.fpSystem_Sheet1.Cells.Get(7, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(7, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fpSystem_Sheet1.Cells.Get(7, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(7, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fpSystem_Sheet1.Cells.Get(7, 2).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(7, 2).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fpSystem_Sheet1.Cells.Get(7, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(7, 4).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            numberCellType2.DecimalPlaces = 0;
+            numberCellType2.MaximumValue = 4294967295D;
+            numberCellType2.MinimumValue = 0D;
+            numberCellType2.SpinButton = true;
+            numberCellType2.SpinDecimalIncrement = 1F;
+            this.fpSystem_Sheet1.Cells.Get(8, 0).CellType = numberCellType2;
+            this.fpSystem_Sheet1.Cells.Get(8, 0).ColumnSpan = 5;
+            this.fpSystem_Sheet1.Cells.Get(8, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(8, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            numberCellType3.DecimalPlaces = 0;
+            numberCellType3.MaximumValue = 4294967295D;
+            numberCellType3.MinimumValue = 0D;
+            numberCellType3.SpinButton = true;
+            numberCellType3.SpinDecimalIncrement = 1F;
+            this.fpSystem_Sheet1.Cells.Get(8, 1).CellType = numberCellType3;
+            this.fpSystem_Sheet1.Cells.Get(8, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            numberCellType4.DecimalPlaces = 0;
+            numberCellType4.MaximumValue = 4294967295D;
+            numberCellType4.MinimumValue = 0D;
+            numberCellType4.SpinButton = true;
+            numberCellType4.SpinDecimalIncrement = 1F;
+            this.fpSystem_Sheet1.Cells.Get(8, 2).CellType = numberCellType4;
+            this.fpSystem_Sheet1.Cells.Get(8, 2).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            numberCellType5.DecimalPlaces = 0;
+            numberCellType5.MaximumValue = 4294967295D;
+            numberCellType5.MinimumValue = 0D;
+            numberCellType5.SpinButton = true;
+            numberCellType5.SpinDecimalIncrement = 1F;
+            this.fpSystem_Sheet1.Cells.Get(8, 3).CellType = numberCellType5;
+            this.fpSystem_Sheet1.Cells.Get(8, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            numberCellType6.DecimalPlaces = 0;
+            numberCellType6.MaximumValue = 4294967295D;
+            numberCellType6.MinimumValue = 0D;
+            numberCellType6.SpinButton = true;
+            numberCellType6.SpinDecimalIncrement = 1F;
+            this.fpSystem_Sheet1.Cells.Get(8, 4).CellType = numberCellType6;
+            this.fpSystem_Sheet1.Cells.Get(8, 4).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(9, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(9, 0).Value = "抄表日";
+            this.fpSystem_Sheet1.Cells.Get(9, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            numberCellType7.DecimalPlaces = 0;
+            numberCellType7.MaximumValue = 28D;
+            numberCellType7.MinimumValue = 1D;
+            numberCellType7.SpinButton = true;
+            this.fpSystem_Sheet1.Cells.Get(9, 1).CellType = numberCellType7;
+            this.fpSystem_Sheet1.Cells.Get(9, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(9, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fpSystem_Sheet1.Cells.Get(9, 2).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(9, 2).Value = "抄表时";
+            this.fpSystem_Sheet1.Cells.Get(9, 2).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            numberCellType8.DecimalPlaces = 0;
+            numberCellType8.MaximumValue = 23D;
+            numberCellType8.MinimumValue = 0D;
+            numberCellType8.SpinButton = true;
+            this.fpSystem_Sheet1.Cells.Get(9, 3).CellType = numberCellType8;
+            this.fpSystem_Sheet1.Cells.Get(9, 3).ColumnSpan = 2;
+            this.fpSystem_Sheet1.Cells.Get(9, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(9, 3).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fpSystem_Sheet1.Cells.Get(9, 4).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Cells.Get(9, 4).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fpSystem_Sheet1.ColumnHeader.Rows.Get(0).Height = 22F;
+            this.fpSystem_Sheet1.ColumnHeader.Visible = false;
+            this.fpSystem_Sheet1.Columns.Get(0).Width = 77F;
+            this.fpSystem_Sheet1.Columns.Get(1).Width = 70F;
+            this.fpSystem_Sheet1.Columns.Get(2).Width = 66F;
+            this.fpSystem_Sheet1.Columns.Get(3).Width = 45F;
+            this.fpSystem_Sheet1.Columns.Get(4).Width = 25F;
+            this.fpSystem_Sheet1.RowHeader.Cells.Get(0, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.RowHeader.Cells.Get(0, 0).Value = "X1模块";
+            this.fpSystem_Sheet1.RowHeader.Cells.Get(1, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.RowHeader.Cells.Get(1, 0).Value = "X2模块";
+            this.fpSystem_Sheet1.RowHeader.Cells.Get(2, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.RowHeader.Cells.Get(2, 0).Value = "X3模块";
+            this.fpSystem_Sheet1.RowHeader.Cells.Get(3, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.RowHeader.Cells.Get(3, 0).Value = "X4模块";
+            this.fpSystem_Sheet1.RowHeader.Cells.Get(4, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.RowHeader.Cells.Get(4, 0).RowSpan = 2;
+            this.fpSystem_Sheet1.RowHeader.Cells.Get(4, 0).Value = "实时时钟";
+            this.fpSystem_Sheet1.RowHeader.Cells.Get(5, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.RowHeader.Cells.Get(6, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.RowHeader.Cells.Get(6, 0).Value = "夏令时";
+            this.fpSystem_Sheet1.RowHeader.Cells.Get(6, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fpSystem_Sheet1.RowHeader.Cells.Get(7, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.RowHeader.Cells.Get(7, 0).Value = "时区";
+            this.fpSystem_Sheet1.RowHeader.Cells.Get(7, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fpSystem_Sheet1.RowHeader.Cells.Get(8, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.RowHeader.Cells.Get(8, 0).Value = "脉冲常数";
+            this.fpSystem_Sheet1.RowHeader.Cells.Get(8, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fpSystem_Sheet1.RowHeader.Cells.Get(9, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.RowHeader.Cells.Get(9, 0).Value = "抄表时间";
+            this.fpSystem_Sheet1.RowHeader.Columns.Default.Resizable = false;
+            this.fpSystem_Sheet1.RowHeader.Columns.Get(0).Width = 260F;
+            this.fpSystem_Sheet1.Rows.Get(0).Height = 25F;
+            this.fpSystem_Sheet1.Rows.Get(0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
+            this.fpSystem_Sheet1.Rows.Get(0).Label = "X1模块";
+            this.fpSystem_Sheet1.Rows.Get(1).Height = 25F;
+            this.fpSystem_Sheet1.Rows.Get(1).Label = "X2模块";
+            this.fpSystem_Sheet1.Rows.Get(2).Height = 25F;
+            this.fpSystem_Sheet1.Rows.Get(2).Label = "X3模块";
+            this.fpSystem_Sheet1.Rows.Get(3).Height = 25F;
+            this.fpSystem_Sheet1.Rows.Get(3).Label = "X4模块";
+            this.fpSystem_Sheet1.Rows.Get(4).Height = 25F;
+            this.fpSystem_Sheet1.Rows.Get(4).Label = "实时时钟";
+            this.fpSystem_Sheet1.Rows.Get(5).Height = 25F;
+            this.fpSystem_Sheet1.Rows.Get(6).Height = 25F;
+            this.fpSystem_Sheet1.Rows.Get(6).Label = "夏令时";
+            this.fpSystem_Sheet1.Rows.Get(7).Height = 25F;
+            this.fpSystem_Sheet1.Rows.Get(7).Label = "时区";
+            this.fpSystem_Sheet1.Rows.Get(8).Height = 25F;
+            this.fpSystem_Sheet1.Rows.Get(8).Label = "脉冲常数";
+            this.fpSystem_Sheet1.Rows.Get(9).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSystem_Sheet1.Rows.Get(9).Label = "抄表时间";
+            this.fpSystem_Sheet1.Rows.Get(9).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fpSystem_Sheet1.ReferenceStyle = FarPoint.Win.Spread.Model.ReferenceStyle.A1;
+            // 
+            // btn_down
+            // 
+            this.btn_down.Location = new System.Drawing.Point(246, 212);
+            this.btn_down.Name = "btn_down";
+            this.btn_down.Size = new System.Drawing.Size(75, 23);
+            this.btn_down.TabIndex = 53;
+            this.btn_down.Text = "下发";
+            this.btn_down.UseVisualStyleBackColor = true;
+            this.btn_down.Visible = false;
+            // 
+            // chk_RI5x0
+            // 
+            this.chk_RI5x0.AutoSize = true;
+            this.chk_RI5x0.Location = new System.Drawing.Point(23, 345);
+            this.chk_RI5x0.Name = "chk_RI5x0";
+            this.chk_RI5x0.Size = new System.Drawing.Size(126, 16);
+            this.chk_RI5x0.TabIndex = 52;
+            this.chk_RI5x0.Text = "RI-550/RI-500定制";
+            this.chk_RI5x0.UseVisualStyleBackColor = true;
+            this.chk_RI5x0.Visible = false;
+            // 
+            // btn_DisModify
+            // 
+            this.btn_DisModify.Location = new System.Drawing.Point(211, 190);
+            this.btn_DisModify.Name = "btn_DisModify";
+            this.btn_DisModify.Size = new System.Drawing.Size(128, 45);
+            this.btn_DisModify.TabIndex = 51;
+            this.btn_DisModify.Text = "禁止修改语言";
+            this.btn_DisModify.UseVisualStyleBackColor = true;
+            this.btn_DisModify.Visible = false;
+            // 
+            // btn_EnModify
+            // 
+            this.btn_EnModify.Location = new System.Drawing.Point(65, 190);
+            this.btn_EnModify.Name = "btn_EnModify";
+            this.btn_EnModify.Size = new System.Drawing.Size(128, 45);
+            this.btn_EnModify.TabIndex = 50;
+            this.btn_EnModify.Text = "允许修改语言";
+            this.btn_EnModify.UseVisualStyleBackColor = true;
+            this.btn_EnModify.Visible = false;
+            // 
+            // tp_SignalInput
+            // 
+            this.tp_SignalInput.Controls.Add(this.groupBox3);
+            this.tp_SignalInput.Controls.Add(this.fpSignalInput);
+            this.tp_SignalInput.Controls.Add(this.cbo_F);
+            this.tp_SignalInput.Controls.Add(this.lbl_F);
+            this.tp_SignalInput.Controls.Add(this.cbo_ConnectionMode);
+            this.tp_SignalInput.Controls.Add(this.lbl_ConnectionMode);
+            this.tp_SignalInput.Location = new System.Drawing.Point(4, 22);
+            this.tp_SignalInput.Margin = new System.Windows.Forms.Padding(3, 5, 3, 5);
+            this.tp_SignalInput.Name = "tp_SignalInput";
+            this.tp_SignalInput.Padding = new System.Windows.Forms.Padding(3, 5, 3, 5);
+            this.tp_SignalInput.Size = new System.Drawing.Size(942, 573);
+            this.tp_SignalInput.TabIndex = 1;
+            this.tp_SignalInput.Text = "信号输入";
+            this.tp_SignalInput.UseVisualStyleBackColor = true;
+            // 
+            // fpSignalInput
+            // 
+            this.fpSignalInput.AccessibleDescription = "fpSignalInput, Sheet1, Row 0, Column 0, ";
+            this.fpSignalInput.HorizontalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.Never;
+            this.fpSignalInput.Location = new System.Drawing.Point(23, 23);
+            this.fpSignalInput.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.fpSignalInput.Name = "fpSignalInput";
+            this.fpSignalInput.Sheets.AddRange(new FarPoint.Win.Spread.SheetView[] {
+            this.fpSignalInput_Sheet1});
+            this.fpSignalInput.Size = new System.Drawing.Size(333, 139);
+            this.fpSignalInput.TabIndex = 0;
+            this.fpSignalInput.VerticalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.Never;
+            // 
+            // fpSignalInput_Sheet1
+            // 
+            this.fpSignalInput_Sheet1.Reset();
+            this.fpSignalInput_Sheet1.SheetName = "Sheet1";
+            // Formulas and custom names must be loaded with R1C1 reference style
+            this.fpSignalInput_Sheet1.ReferenceStyle = FarPoint.Win.Spread.Model.ReferenceStyle.R1C1;
+            this.fpSignalInput_Sheet1.ColumnCount = 2;
+            this.fpSignalInput_Sheet1.RowCount = 5;
+            numberCellType9.DecimalPlaces = 0;
+            numberCellType9.MaximumValue = 999999D;
+            numberCellType9.MinimumValue = 1D;
+            this.fpSignalInput_Sheet1.Cells.Get(0, 0).CellType = numberCellType9;
+            this.fpSignalInput_Sheet1.Cells.Get(0, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSignalInput_Sheet1.Cells.Get(0, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            numberCellType10.DecimalPlaces = 0;
+            numberCellType10.MaximumValue = 999D;
+            numberCellType10.MinimumValue = 1D;
+            this.fpSignalInput_Sheet1.Cells.Get(0, 1).CellType = numberCellType10;
+            this.fpSignalInput_Sheet1.Cells.Get(0, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSignalInput_Sheet1.Cells.Get(0, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            numberCellType11.DecimalPlaces = 0;
+            numberCellType11.MaximumValue = 999999D;
+            numberCellType11.MinimumValue = 1D;
+            this.fpSignalInput_Sheet1.Cells.Get(1, 0).CellType = numberCellType11;
+            this.fpSignalInput_Sheet1.Cells.Get(1, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSignalInput_Sheet1.Cells.Get(1, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            numberCellType12.DecimalPlaces = 0;
+            numberCellType12.MaximumValue = 6D;
+            numberCellType12.MinimumValue = 1D;
+            this.fpSignalInput_Sheet1.Cells.Get(1, 1).CellType = numberCellType12;
+            this.fpSignalInput_Sheet1.Cells.Get(1, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSignalInput_Sheet1.Cells.Get(1, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            numberCellType13.DecimalPlaces = 0;
+            numberCellType13.MaximumValue = 999999D;
+            numberCellType13.MinimumValue = 1D;
+            this.fpSignalInput_Sheet1.Cells.Get(2, 0).CellType = numberCellType13;
+            this.fpSignalInput_Sheet1.Cells.Get(2, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSignalInput_Sheet1.Cells.Get(2, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            numberCellType14.DecimalPlaces = 0;
+            numberCellType14.MaximumValue = 6D;
+            numberCellType14.MinimumValue = 1D;
+            this.fpSignalInput_Sheet1.Cells.Get(2, 1).CellType = numberCellType14;
+            this.fpSignalInput_Sheet1.Cells.Get(2, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSignalInput_Sheet1.Cells.Get(2, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            comboBoxCellType1.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            comboBoxCellType1.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            comboBoxCellType1.Items = new string[] {
+        "3P4W",
+        "3P3W",
+        "1P2W"};
+            this.fpSignalInput_Sheet1.Cells.Get(3, 0).CellType = comboBoxCellType1;
+            this.fpSignalInput_Sheet1.Cells.Get(3, 0).ColumnSpan = 2;
+            this.fpSignalInput_Sheet1.Cells.Get(3, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSignalInput_Sheet1.Cells.Get(3, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fpSignalInput_Sheet1.Cells.Get(3, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSignalInput_Sheet1.Cells.Get(3, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            comboBoxCellType2.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            comboBoxCellType2.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            comboBoxCellType2.Items = new string[] {
+        "50Hz",
+        "60Hz"};
+            this.fpSignalInput_Sheet1.Cells.Get(4, 0).CellType = comboBoxCellType2;
+            this.fpSignalInput_Sheet1.Cells.Get(4, 0).ColumnSpan = 2;
+            this.fpSignalInput_Sheet1.Cells.Get(4, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSignalInput_Sheet1.Cells.Get(4, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fpSignalInput_Sheet1.Cells.Get(4, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSignalInput_Sheet1.Cells.Get(4, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fpSignalInput_Sheet1.ColumnHeader.Cells.Get(0, 0).Value = "一次值";
+            this.fpSignalInput_Sheet1.ColumnHeader.Cells.Get(0, 1).Value = "二次值";
+            this.fpSignalInput_Sheet1.Columns.Get(0).Label = "一次值";
+            this.fpSignalInput_Sheet1.Columns.Get(0).Width = 93F;
+            this.fpSignalInput_Sheet1.Columns.Get(1).Label = "二次值";
+            this.fpSignalInput_Sheet1.Columns.Get(1).Width = 96F;
+            this.fpSignalInput_Sheet1.RowHeader.Cells.Get(0, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSignalInput_Sheet1.RowHeader.Cells.Get(0, 0).Value = "电压";
+            this.fpSignalInput_Sheet1.RowHeader.Cells.Get(1, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSignalInput_Sheet1.RowHeader.Cells.Get(1, 0).Value = "电流";
+            this.fpSignalInput_Sheet1.RowHeader.Cells.Get(2, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSignalInput_Sheet1.RowHeader.Cells.Get(2, 0).Value = "中性线电流";
+            this.fpSignalInput_Sheet1.RowHeader.Cells.Get(3, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSignalInput_Sheet1.RowHeader.Cells.Get(3, 0).Value = "接线方式";
+            this.fpSignalInput_Sheet1.RowHeader.Cells.Get(4, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fpSignalInput_Sheet1.RowHeader.Cells.Get(4, 0).Value = "电网频率";
+            this.fpSignalInput_Sheet1.RowHeader.Columns.Default.Resizable = false;
+            this.fpSignalInput_Sheet1.RowHeader.Columns.Get(0).Width = 140F;
+            this.fpSignalInput_Sheet1.Rows.Get(0).Height = 25F;
+            this.fpSignalInput_Sheet1.Rows.Get(0).Label = "电压";
+            this.fpSignalInput_Sheet1.Rows.Get(1).Height = 25F;
+            this.fpSignalInput_Sheet1.Rows.Get(1).Label = "电流";
+            this.fpSignalInput_Sheet1.Rows.Get(2).Height = 25F;
+            this.fpSignalInput_Sheet1.Rows.Get(2).Label = "中性线电流";
+            this.fpSignalInput_Sheet1.ReferenceStyle = FarPoint.Win.Spread.Model.ReferenceStyle.A1;
+            // 
+            // cbo_F
+            // 
+            this.cbo_F.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbo_F.FormattingEnabled = true;
+            this.cbo_F.Items.AddRange(new object[] {
+            "50Hz",
+            "60Hz"});
+            this.cbo_F.Location = new System.Drawing.Point(174, 95);
+            this.cbo_F.Margin = new System.Windows.Forms.Padding(3, 5, 3, 5);
+            this.cbo_F.Name = "cbo_F";
+            this.cbo_F.Size = new System.Drawing.Size(89, 20);
+            this.cbo_F.TabIndex = 73;
+            this.cbo_F.Visible = false;
+            // 
+            // lbl_F
+            // 
+            this.lbl_F.AutoSize = true;
+            this.lbl_F.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.lbl_F.Location = new System.Drawing.Point(94, 98);
+            this.lbl_F.Name = "lbl_F";
+            this.lbl_F.Size = new System.Drawing.Size(53, 12);
+            this.lbl_F.TabIndex = 72;
+            this.lbl_F.Text = "电网频率";
+            this.lbl_F.Visible = false;
+            // 
+            // cbo_ConnectionMode
+            // 
+            this.cbo_ConnectionMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbo_ConnectionMode.FormattingEnabled = true;
+            InitializeComponentPart2();
+            InitializeComponentPart3();
+            InitializeComponentPart4();
+            InitializeComponentPart5();
+            InitializeComponentPart6();
+            InitializeComponentPart7();
+            InitializeComponentPart8();
         }
     }
 }

@@ -5,7 +5,7 @@ namespace Jalvinor.Tests
 {
     public class XmlHelperTests
     {
-        // Save As writes the parameter file as FrmSetup.Designer.cs does; Open reads it back as FrmMain.Setting.cs does.
+        // Save As writes the parameter file as FrmSetup.SaveAsOpen.cs does; Open reads it back as FrmSetup.Setting.cs does.
         [Fact]
         public void SaveAsThenOpenGivesBackTheParameters()
         {
