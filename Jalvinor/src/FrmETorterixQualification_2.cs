@@ -25,10 +25,10 @@ namespace Jalvinor
         public string strDeviceAddress;
         Language.Ini ini;
         /// <summary>
-        /// boo is set true when a record fails all its retries. It is read after the switch in
+        /// blReadFailed is set true when a record fails all its retries. It is read after the switch in
         /// ReadMeterHistoryData.
         /// </summary>
-        public bool boo = false;
+        public bool blReadFailed = false;
         /// <summary>
         /// The run flag. Accept and Read set it; the Cancel buttons and the worker's finally block
         /// clear it. Every read loop tests it before each step.
@@ -290,7 +290,7 @@ namespace Jalvinor
         /// <summary>
         /// Worker for Accept. Each case clears its target arrays, refreshes the counts, reads the
         /// records one by one with retries, then marks the category read. After the switch, the
-        /// Look viewer is opened unless boo is set.
+        /// Look viewer is opened unless blReadFailed is set.
         /// </summary>
         private void ReadMeterHistoryData()
         {
@@ -307,12 +307,12 @@ namespace Jalvinor
                     // a device read. The finally block still resets the form.
                     if (cbo_MeterData1_HistoricalDatas.Text.ToLower().Contains("null"))
                         return;
-                    // boo becomes true only when a record fails all eight retries, and it
+                    // blReadFailed becomes true only when a record fails all eight retries, and it
                     // suppresses the automatic Look at the end. Every case except 6 clears it
                     // again before each record, and only case 4 leaves its loop after such a
                     // failure. In the other cases the next record resets it, so the viewer is held
                     // back only when the last record read fails.
-                    boo = false;
+                    blReadFailed = false;
 
                     bool IsWriteMeter = false;
                     // The selected index follows the item order built in setmultilanguage; the
@@ -352,7 +352,7 @@ namespace Jalvinor
                                         int[,] iInformation = new int[,] { { 0, i, 12 } };
                                         label2.Text = toolStripStatusLabel1.Text = "R" + i;
 
-                                        boo = false;
+                                        blReadFailed = false;
                                         if (!Jalvinor.GetSOEEvent(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
                                         {
                                             // Up to eight more attempts, 50 ms apart, make nine
@@ -372,7 +372,7 @@ namespace Jalvinor
                                                     System.Threading.Thread.Sleep(50);
                                                     if (j == 7)
                                                     {
-                                                        boo = true;
+                                                        blReadFailed = true;
                                                         progressBar1.Visible = false;
                                                         MessageBox.Show(ini.ReadValue("Message", "DSOESJSB") + "\r\n" + strErrorMsg);
                                                         break;
@@ -447,7 +447,7 @@ namespace Jalvinor
                                             label2.Text = toolStripStatusLabel1.Text = "R" + j;
 
 
-                                            boo = false;
+                                            blReadFailed = false;
                                             if (!Jalvinor.GetUZSRecord(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
                                             {
                                                 for (int k = 0; k < 8; k++)
@@ -462,7 +462,7 @@ namespace Jalvinor
                                                         System.Threading.Thread.Sleep(50);
                                                         if (k == 7)
                                                         {
-                                                            boo = true;
+                                                            blReadFailed = true;
                                                             progressBar1.Visible = false;
                                                             MessageBox.Show(ini.ReadValue("Message", "DDYJBJLSB") + "\r\n" + strErrorMsg);
                                                             break;
@@ -526,7 +526,7 @@ namespace Jalvinor
                                             label2.Text = toolStripStatusLabel1.Text = "R" + j;
 
 
-                                            boo = false;
+                                            blReadFailed = false;
                                             if (!Jalvinor.GetUZJRecord(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
                                             {
                                                 for (int k = 0; k < 8; k++)
@@ -541,7 +541,7 @@ namespace Jalvinor
                                                         System.Threading.Thread.Sleep(50);
                                                         if (k == 7)
                                                         {
-                                                            boo = true;
+                                                            blReadFailed = true;
                                                             progressBar1.Visible = false;
                                                             MessageBox.Show(ini.ReadValue("Message", "DDYJBJLSB") + "\r\n" + strErrorMsg);
                                                             break;
@@ -604,7 +604,7 @@ namespace Jalvinor
                                             label2.Text = toolStripStatusLabel1.Text = "R" + j;
 
 
-                                            boo = false;
+                                            blReadFailed = false;
                                             if (!Jalvinor.GetUZDRecord(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
                                             {
                                                 for (int k = 0; k < 8; k++)
@@ -619,7 +619,7 @@ namespace Jalvinor
                                                         System.Threading.Thread.Sleep(50);
                                                         if (k == 7)
                                                         {
-                                                            boo = true;
+                                                            blReadFailed = true;
                                                             progressBar1.Visible = false;
                                                             MessageBox.Show(ini.ReadValue("Message", "DDYJBJLSB") + "\r\n" + strErrorMsg);
                                                             break;
@@ -694,7 +694,7 @@ namespace Jalvinor
                                                 label2.Text = toolStripStatusLabel1.Text = "R" + i;
 
                                                 int times = 0;
-                                                boo = false;
+                                                blReadFailed = false;
                                                 if (!Jalvinor.GetDataRecord(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
                                                 {
 
@@ -710,7 +710,7 @@ namespace Jalvinor
                                                             System.Threading.Thread.Sleep(50);
                                                             if (k == 7)
                                                             {
-                                                                boo = true;
+                                                                blReadFailed = true;
                                                                 progressBar1.Visible = false;
                                                                 MessageBox.Show(ini.ReadValue("Message", "DLSSJSB") + "\r\n" + strErrorMsg);
                                                                 break;
@@ -733,7 +733,7 @@ namespace Jalvinor
                                                 }
                                                 // Unlike the other categories, case 4 stops at the
                                                 // first record that fails all its retries.
-                                                if (boo) { break; }
+                                                if (blReadFailed) { break; }
                                             }
                                             blHasReaded[cbo_MeterData1_HistoricalDatas.SelectedIndex] = true;
                                         }
@@ -816,7 +816,7 @@ namespace Jalvinor
                                                 label2.Text = toolStripStatusLabel1.Text = "R" + i + ":" + j;
 
 
-                                                boo = false;
+                                                blReadFailed = false;
                                                 if (!Jalvinor.GetGZLB(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
                                                 {
                                                     // If the error text contains "94", the whole read
@@ -852,7 +852,7 @@ namespace Jalvinor
                                                             System.Threading.Thread.Sleep(50);
                                                             if (k == 7)
                                                             {
-                                                                boo = true;
+                                                                blReadFailed = true;
                                                                 progressBar1.Visible = false;
                                                                 MessageBox.Show(ini.ReadValue("Message", "DGZLBSB") + "\r\n" + strErrorMsg);
                                                                 break;
@@ -890,7 +890,7 @@ namespace Jalvinor
                         case 6:
                             if (blMeterReadHistoryData)
                             {
-                                // Case 6 clears and reads a single recording at index 0. boo is
+                                // Case 6 clears and reads a single recording at index 0. blReadFailed is
                                 // not reset inside this loop.
                                 for (int i = 0; blMeterReadHistoryData && i < 1; i++)
                                 {
@@ -974,7 +974,7 @@ namespace Jalvinor
                                                                     System.Threading.Thread.Sleep(50);
                                                                     if (k == 7)
                                                                     {
-                                                                        boo = true;
+                                                                        blReadFailed = true;
                                                                         progressBar1.Visible = false;
                                                                         MessageBox.Show(ini.ReadValue("Expand", "No") + " " + ini.ReadValue("Expand", "ManualFiltering"));
                                                                         break;
@@ -997,7 +997,7 @@ namespace Jalvinor
                                                                 System.Threading.Thread.Sleep(50);
                                                                 if (k == 7)
                                                                 {
-                                                                    boo = true;
+                                                                    blReadFailed = true;
                                                                     progressBar1.Visible = false;
                                                                     MessageBox.Show(ini.ReadValue("Message", "DGZLBSB") + "\r\n" + strErrorMsg);
                                                                     break;
@@ -1083,7 +1083,7 @@ namespace Jalvinor
                                             label2.Text = toolStripStatusLabel1.Text = "R" + i;
 
 
-                                            boo = false;
+                                            blReadFailed = false;
                                             if (!Jalvinor.GetUUpRecord(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
                                             {
                                                 for (int k = 0; k < 8; k++)
@@ -1098,7 +1098,7 @@ namespace Jalvinor
                                                         System.Threading.Thread.Sleep(50);
                                                         if (k == 7)
                                                         {
-                                                            boo = true;
+                                                            blReadFailed = true;
                                                             progressBar1.Visible = false;
                                                             MessageBox.Show(ini.ReadValue("Message", "DSOESJSB") + "\r\n" + strErrorMsg);
                                                             break;
@@ -1167,7 +1167,7 @@ namespace Jalvinor
                                             int[,] iInformation = new int[,] { { 9, i, 9 } };
                                             label2.Text = toolStripStatusLabel1.Text = "R" + i;
 
-                                            boo = false;
+                                            blReadFailed = false;
                                             if (!Jalvinor.GetUDownRecord(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
                                             {
                                                 for (int k = 0; k < 8; k++)
@@ -1182,7 +1182,7 @@ namespace Jalvinor
                                                         System.Threading.Thread.Sleep(50);
                                                         if (k == 7)
                                                         {
-                                                            boo = true;
+                                                            blReadFailed = true;
                                                             progressBar1.Visible = false;
                                                             MessageBox.Show(ini.ReadValue("Message", "DSOESJSB") + "\r\n" + strErrorMsg);
                                                             break;
@@ -1252,7 +1252,7 @@ namespace Jalvinor
                                             int[,] iInformation = new int[,] { { 10, i, 9 } };
                                             label2.Text = toolStripStatusLabel1.Text = "R" + i;
 
-                                            boo = false;
+                                            blReadFailed = false;
                                             if (!Jalvinor.GetIUpRecord(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
                                             {
                                                 for (int k = 0; k < 8; k++)
@@ -1267,7 +1267,7 @@ namespace Jalvinor
                                                         System.Threading.Thread.Sleep(50);
                                                         if (k == 7)
                                                         {
-                                                            boo = true;
+                                                            blReadFailed = true;
                                                             progressBar1.Visible = false;
                                                             MessageBox.Show(ini.ReadValue("Message", "DSOESJSB") + "\r\n" + strErrorMsg);
                                                             break;
@@ -1337,7 +1337,7 @@ namespace Jalvinor
                                             label2.Text = toolStripStatusLabel1.Text = "R" + i;
 
 
-                                            boo = false;
+                                            blReadFailed = false;
                                             if (!Jalvinor.GetIDownRecord(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
                                             {
                                                 for (int k = 0; k < 8; k++)
@@ -1352,7 +1352,7 @@ namespace Jalvinor
                                                         System.Threading.Thread.Sleep(50);
                                                         if (k == 7)
                                                         {
-                                                            boo = true;
+                                                            blReadFailed = true;
                                                             progressBar1.Visible = false;
                                                             MessageBox.Show(ini.ReadValue("Message", "DSOESJSB") + "\r\n" + strErrorMsg);
                                                             break;
@@ -1421,7 +1421,7 @@ namespace Jalvinor
                                             int[,] iInformation = new int[,] { { 12, i, 9 } };
                                             label2.Text = toolStripStatusLabel1.Text = "R" + i;
 
-                                            boo = false;
+                                            blReadFailed = false;
                                             if (!Jalvinor.GetPQSUpRecord(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
                                             {
                                                 for (int k = 0; k < 8; k++)
@@ -1436,7 +1436,7 @@ namespace Jalvinor
                                                         System.Threading.Thread.Sleep(50);
                                                         if (k == 7)
                                                         {
-                                                            boo = true;
+                                                            blReadFailed = true;
                                                             progressBar1.Visible = false;
                                                             MessageBox.Show(ini.ReadValue("Message", "DSOESJSB") + "\r\n" + strErrorMsg);
                                                             break;
@@ -1506,7 +1506,7 @@ namespace Jalvinor
                                             label2.Text = toolStripStatusLabel1.Text = "R" + i;
 
 
-                                            boo = false;
+                                            blReadFailed = false;
                                             if (!Jalvinor.GetPQSDownRecord(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
                                             {
                                                 for (int k = 0; k < 8; k++)
@@ -1521,7 +1521,7 @@ namespace Jalvinor
                                                         System.Threading.Thread.Sleep(50);
                                                         if (k == 7)
                                                         {
-                                                            boo = true;
+                                                            blReadFailed = true;
                                                             progressBar1.Visible = false;
                                                             MessageBox.Show(ini.ReadValue("Message", "DSOESJSB") + "\r\n" + strErrorMsg);
                                                             break;
@@ -1592,7 +1592,7 @@ namespace Jalvinor
                                             label2.Text = toolStripStatusLabel1.Text = "R" + i;
 
 
-                                            boo = false;
+                                            blReadFailed = false;
                                             if (!Jalvinor.GetRVC(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
                                             {
                                                 for (int k = 0; k < 8; k++)
@@ -1607,7 +1607,7 @@ namespace Jalvinor
                                                         System.Threading.Thread.Sleep(50);
                                                         if (k == 7)
                                                         {
-                                                            boo = true;
+                                                            blReadFailed = true;
                                                             progressBar1.Visible = false;
                                                             MessageBox.Show(ini.ReadValue("Message", "DSOESJSB") + "\r\n" + strErrorMsg);
                                                             break;
@@ -1685,7 +1685,7 @@ namespace Jalvinor
                                             int[,] iInformation = new int[,] { { 15, i, 7 } };
                                             label2.Text = toolStripStatusLabel1.Text = "R" + i;
 
-                                            boo = false;
+                                            blReadFailed = false;
 
                                             if (!Jalvinor.GetSOERecord(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
                                             {
@@ -1701,7 +1701,7 @@ namespace Jalvinor
                                                         System.Threading.Thread.Sleep(50);
                                                         if (k == 7)
                                                         {
-                                                            boo = true;
+                                                            blReadFailed = true;
                                                             progressBar1.Visible = false;
                                                             MessageBox.Show(ini.ReadValue("Message", "DSOESJSB") + "\r\n" + strErrorMsg);
                                                             break;
@@ -1741,9 +1741,9 @@ namespace Jalvinor
                     // PerformClick runs the Look handler on this worker thread, so any viewer it
                     // opens with ShowDialog runs here. That is why Accept starts this thread as
                     // STA. PerformClick does nothing unless Look can be selected, so this relies
-                    // on Accept having made Look visible. When boo is true, the viewer is not
+                    // on Accept having made Look visible. When blReadFailed is true, the viewer is not
                     // opened automatically.
-                    if (!boo) this.btn_MeterData1_Look.PerformClick();
+                    if (!blReadFailed) this.btn_MeterData1_Look.PerformClick();
                 }
 
             }
