@@ -38,8 +38,8 @@ namespace Jalvinor
             ini = new Ini(GlobalClass.strLanguage);
             SharingFunction.ChangeFont(GlobalClass.strLanguage, this);
             Text = ini.ReadValue("PowerGridQuality", "GZLB") + "  " + iNum.ToString();
-            fp(fp1);
-            fp(fpSpread1);
+            LockSheet(fp1);
+            LockSheet(fpSpread1);
             setmultilanguage();
             // The worker thread hands Showdata to the UI thread, and this turns off the
             // cross-thread access check for every control.
@@ -51,13 +51,13 @@ namespace Jalvinor
             th.IsBackground = true;
             th.Start();
             // Runs on the UI thread, which also runs the queued Showdata fill of fp1.
-            data();
+            ShowSummary();
         }
         /// <summary>
         /// Fixes the size and locks every row and column of the first sheet so the grid can be
         /// neither resized nor edited.
         /// </summary>
-        private void fp(FpSpread fp)
+        private void LockSheet(FpSpread fp)
         {
 
             //禁止调整大小
@@ -232,7 +232,7 @@ namespace Jalvinor
         /// <summary>
         /// 显示一览表的数据
         /// </summary>
-        private void data()
+        private void ShowSummary()
         {
             try
             {
