@@ -79,11 +79,9 @@ namespace Jalvinor
         {
             try
             {
-                // The worker threads (GetMeterRecord, ReadMeterHistoryData, ReadRecord) write
-                // labels, the progress bar and sheet cells directly. This turns off the debugger's
-                // cross-thread check, which would otherwise throw InvalidOperationException on
-                // those writes.
-                CheckForIllegalCrossThreadCalls = false;
+                // The worker threads (GetMeterRecord, ReadMeterHistoryData, ReadRecord, run) hand
+                // their label, progress bar, sheet and input reads and writes to the UI thread
+                // through RunOnUi and ReadOnUi.
                 ControlBox = false;
                 Point p = new Point(492, 220);
                 this.btn_MeterData1_Look.Visible = false;
@@ -129,6 +127,27 @@ namespace Jalvinor
             }
         }
 
+        /// <summary>
+        /// Runs the action on the UI thread and waits for it; nothing once the form is disposed.
+        /// </summary>
+        private void RunOnUi(Action action)
+        {
+            if (IsDisposed)
+                return;
+            if (InvokeRequired)
+                Invoke(action);
+            else
+                action();
+        }
+
+        /// <summary>
+        /// Reads a control's value on the UI thread.
+        /// </summary>
+        private T ReadOnUi<T>(Func<T> read)
+        {
+            return InvokeRequired ? (T)Invoke(read) : read();
+        }
+
 
         private void btn_MeterData1_Cancel_Click(object sender, EventArgs e)
         {
@@ -159,13 +178,13 @@ namespace Jalvinor
 
                 // A category that has never been read shows a message. The finally block still
                 // closes the dialog.
-                if (!blHasReaded[cbo_MeterData1_HistoricalDatas.SelectedIndex])
+                if (!blHasReaded[ReadOnUi(() => cbo_MeterData1_HistoricalDatas.SelectedIndex)])
                 {
                     MessageBox.Show(ini.ReadValue("Message", "LSSJBNWK"));
                     return;
                 }
                 // iBegin and iEnd are whatever the last ranged read left in them.
-                FrmEDataShow2_2 frm_EDataShow2 = new FrmEDataShow2_2(null, this.Text, cbo_MeterData1_HistoricalDatas.SelectedIndex, cbo_MeterData1_HistoricalDatas.Text.Trim(), clsTorterixSeries, iBegin, iEnd);
+                FrmEDataShow2_2 frm_EDataShow2 = new FrmEDataShow2_2(null, ReadOnUi(() => this.Text), ReadOnUi(() => cbo_MeterData1_HistoricalDatas.SelectedIndex), ReadOnUi(() => cbo_MeterData1_HistoricalDatas.Text.Trim()), clsTorterixSeries, iBegin, iEnd);
                 frm_EDataShow2.ShowDialog();
 
             }
@@ -225,8 +244,8 @@ namespace Jalvinor
                             MessageBox.Show(ini.ReadValue("Message", "LSSJBNWK"));
                             return;
                         }
-                        // When this runs through PerformClick from the worker, ShowDialog blocks
-                        // the worker until the viewer closes.
+                        // When the worker runs this through RunOnUi, it waits there until the
+                        // viewer closes.
                         FrmEDataShow2_2 frm_EDataShow2 = new FrmEDataShow2_2(null, this.Text, cbo_MeterData1_HistoricalDatas.SelectedIndex, cbo_MeterData1_HistoricalDatas.Text.Trim(), clsTorterixSeries, iBegin, iEnd);
                         frm_EDataShow2.ShowDialog();
 
@@ -275,8 +294,7 @@ namespace Jalvinor
                 this.btn_MeterData1_Look.Visible = true;
                 System.Threading.Thread th = new System.Threading.Thread(new System.Threading.ThreadStart(ReadMeterHistoryData));
                 th.IsBackground = true;
-                // STA is needed because this thread shows message boxes and, through PerformClick,
-                // modal viewers.
+                // STA is needed because this thread shows message boxes.
                 th.SetApartmentState(System.Threading.ApartmentState.STA);
                 th.Start();
             }
@@ -305,7 +323,7 @@ namespace Jalvinor
                 {
                     // Any item whose text contains "null", in any letter case, is skipped without
                     // a device read. The finally block still resets the form.
-                    if (cbo_MeterData1_HistoricalDatas.Text.ToLower().Contains("null"))
+                    if (ReadOnUi(() => cbo_MeterData1_HistoricalDatas.Text).ToLower().Contains("null"))
                         return;
                     // blReadFailed becomes true only when a record fails all eight retries, and it
                     // suppresses the automatic Look at the end. Every case except 6 clears it
@@ -319,7 +337,7 @@ namespace Jalvinor
                     // sheet shows each count slot k in row 5 + k. Case 0 uses slot 0, case 1 slot
                     // 8, case 2 slot 7, case 3 slot 9 and case 4 slot 11. Cases 7 to 12 use slots
                     // 1 to 6, case 13 uses slot 10 and case 14 uses slot 12.
-                    switch (cbo_MeterData1_HistoricalDatas.SelectedIndex)
+                    switch (ReadOnUi(() => cbo_MeterData1_HistoricalDatas.SelectedIndex))
                     {
                         //SOE事件
                         case 0:
@@ -341,7 +359,7 @@ namespace Jalvinor
                                     // The read count is capped. Example: RecordNum[0] = 250 with
                                     // cap 192 reads 192 records; RecordNum[0] = 40 reads 40.
                                     int total = clsTorterixSeries.RecordNum[0] >= clsTorterixSeries.RecordMaxNum[0] ? clsTorterixSeries.RecordMaxNum[0] : clsTorterixSeries.RecordNum[0];
-                                    progressBar1.Maximum = total;
+                                    RunOnUi(() => progressBar1.Maximum = total);
                                     // The flag is tested before each record, so Cancel takes
                                     // effect between records and never in the middle of a device
                                     // call.
@@ -350,7 +368,7 @@ namespace Jalvinor
                                         // Category code 0, record index i, and a fixed third value
                                         // of 12 for this category.
                                         int[,] iInformation = new int[,] { { 0, i, 12 } };
-                                        label2.Text = toolStripStatusLabel1.Text = "R" + i;
+                                        RunOnUi(() => label2.Text = toolStripStatusLabel1.Text = "R" + i);
 
                                         blReadFailed = false;
                                         if (!Jalvinor.GetSOEEvent(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
@@ -362,7 +380,7 @@ namespace Jalvinor
                                             // last failure.
                                             for (int j = 0; j < 8; j++)
                                             {
-                                                label6.Text = "retry " + (j + 1).ToString();
+                                                RunOnUi(() => label6.Text = "retry " + (j + 1).ToString());
                                                 if (Jalvinor.GetSOEEvent(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
                                                 {
                                                     break;
@@ -373,7 +391,7 @@ namespace Jalvinor
                                                     if (j == 7)
                                                     {
                                                         blReadFailed = true;
-                                                        progressBar1.Visible = false;
+                                                        RunOnUi(() => progressBar1.Visible = false);
                                                         MessageBox.Show(ini.ReadValue("Message", "DSOESJSB") + "\r\n" + strErrorMsg);
                                                         break;
                                                     }
@@ -389,7 +407,7 @@ namespace Jalvinor
                                             // up. Example: records 0 to 3 succeed (Value 4),
                                             // record 4 needs a retry (still 4), and record 5
                                             // succeeds (Value 6).
-                                            progressBar1.Value = i + 1;
+                                            RunOnUi(() => progressBar1.Value = i + 1);
                                             System.Threading.Thread.Sleep(50);
                                         }
                                     }
@@ -397,7 +415,7 @@ namespace Jalvinor
                                     // the loop or some records failed. Look then opens with
                                     // whatever the arrays hold, including entries cleared above
                                     // and never refilled.
-                                    blHasReaded[cbo_MeterData1_HistoricalDatas.SelectedIndex] = true;
+                                    RunOnUi(() => blHasReaded[cbo_MeterData1_HistoricalDatas.SelectedIndex] = true);
                                 }
                                 else
                                 {
@@ -427,24 +445,24 @@ namespace Jalvinor
 
 
                                         int iChannel = 0;
-                                        switch (cbo_MeterData1_HistoricalDatas.SelectedIndex)
+                                        switch (ReadOnUi(() => cbo_MeterData1_HistoricalDatas.SelectedIndex))
                                         {
                                             case 1: iChannel = 2; break;
                                             case 2: iChannel = 1; break;
-                                            default: iChannel = cbo_MeterData1_HistoricalDatas.SelectedIndex; break;
+                                            default: RunOnUi(() => iChannel = cbo_MeterData1_HistoricalDatas.SelectedIndex); break;
                                         }
                                         // Case 1 takes its count from slot 8 (sheet row 13). Case
                                         // 2 uses slot 7 (row 12) and case 3 uses slot 9 (row 14).
                                         int total = clsTorterixSeries.RecordNum[8] >= clsTorterixSeries.RecordMaxNum[8] ? clsTorterixSeries.RecordMaxNum[8] : clsTorterixSeries.RecordNum[8];
 
-                                        progressBar1.Maximum = total;
+                                        RunOnUi(() => progressBar1.Maximum = total);
                                         for (int j = 0; blMeterReadHistoryData && j < total; j++)
                                         {
                                             // The first value is the selected index (1, 2 or 3),
                                             // then the record index, then 9, the third value
                                             // shared by cases 1 to 3.
-                                            int[,] iInformation = new int[,] { { cbo_MeterData1_HistoricalDatas.SelectedIndex, j, 9 } };
-                                            label2.Text = toolStripStatusLabel1.Text = "R" + j;
+                                            int[,] iInformation = new int[,] { { ReadOnUi(() => cbo_MeterData1_HistoricalDatas.SelectedIndex), j, 9 } };
+                                            RunOnUi(() => label2.Text = toolStripStatusLabel1.Text = "R" + j);
 
 
                                             blReadFailed = false;
@@ -452,7 +470,7 @@ namespace Jalvinor
                                             {
                                                 for (int k = 0; k < 8; k++)
                                                 {
-                                                    this.label6.Text = "retry " + (k + 1).ToString();
+                                                    RunOnUi(() => this.label6.Text = "retry " + (k + 1).ToString());
                                                     if (Jalvinor.GetUZSRecord(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
                                                     {
                                                         break;
@@ -463,7 +481,7 @@ namespace Jalvinor
                                                         if (k == 7)
                                                         {
                                                             blReadFailed = true;
-                                                            progressBar1.Visible = false;
+                                                            RunOnUi(() => progressBar1.Visible = false);
                                                             MessageBox.Show(ini.ReadValue("Message", "DDYJBJLSB") + "\r\n" + strErrorMsg);
                                                             break;
                                                         }
@@ -472,11 +490,11 @@ namespace Jalvinor
                                             }
                                             else
                                             {
-                                                progressBar1.Value = j + 1;
+                                                RunOnUi(() => progressBar1.Value = j + 1);
                                                 System.Threading.Thread.Sleep(50);
                                             }
                                         }
-                                        blHasReaded[cbo_MeterData1_HistoricalDatas.SelectedIndex] = true;
+                                        RunOnUi(() => blHasReaded[cbo_MeterData1_HistoricalDatas.SelectedIndex] = true);
                                     }
                                     else
                                     {
@@ -509,21 +527,21 @@ namespace Jalvinor
 
 
                                         int iChannel = 0;
-                                        switch (cbo_MeterData1_HistoricalDatas.SelectedIndex)
+                                        switch (ReadOnUi(() => cbo_MeterData1_HistoricalDatas.SelectedIndex))
                                         {
                                             case 1: iChannel = 2; break;
                                             case 2: iChannel = 1; break;
-                                            default: iChannel = cbo_MeterData1_HistoricalDatas.SelectedIndex; break;
+                                            default: RunOnUi(() => iChannel = cbo_MeterData1_HistoricalDatas.SelectedIndex); break;
                                         }
                                         int total = clsTorterixSeries.RecordNum[7] >= clsTorterixSeries.RecordMaxNum[7] ? clsTorterixSeries.RecordMaxNum[7] : clsTorterixSeries.RecordNum[7];
 
-                                        progressBar1.Maximum = total;
+                                        RunOnUi(() => progressBar1.Maximum = total);
                                         // Unlike case 1, this resets the bar to 0 before the loop.
-                                        progressBar1.Value = 0;
+                                        RunOnUi(() => progressBar1.Value = 0);
                                         for (int j = 0; blMeterReadHistoryData && j < total; j++)
                                         {
-                                            int[,] iInformation = new int[,] { { cbo_MeterData1_HistoricalDatas.SelectedIndex, j, 9 } };
-                                            label2.Text = toolStripStatusLabel1.Text = "R" + j;
+                                            int[,] iInformation = new int[,] { { ReadOnUi(() => cbo_MeterData1_HistoricalDatas.SelectedIndex), j, 9 } };
+                                            RunOnUi(() => label2.Text = toolStripStatusLabel1.Text = "R" + j);
 
 
                                             blReadFailed = false;
@@ -531,7 +549,7 @@ namespace Jalvinor
                                             {
                                                 for (int k = 0; k < 8; k++)
                                                 {
-                                                    this.label6.Text = "retry " + (k + 1).ToString();
+                                                    RunOnUi(() => this.label6.Text = "retry " + (k + 1).ToString());
                                                     if (Jalvinor.GetUZJRecord(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
                                                     {
                                                         break;
@@ -542,7 +560,7 @@ namespace Jalvinor
                                                         if (k == 7)
                                                         {
                                                             blReadFailed = true;
-                                                            progressBar1.Visible = false;
+                                                            RunOnUi(() => progressBar1.Visible = false);
                                                             MessageBox.Show(ini.ReadValue("Message", "DDYJBJLSB") + "\r\n" + strErrorMsg);
                                                             break;
                                                         }
@@ -551,11 +569,11 @@ namespace Jalvinor
                                             }
                                             else
                                             {
-                                                progressBar1.Value = j + 1;
+                                                RunOnUi(() => progressBar1.Value = j + 1);
                                                 System.Threading.Thread.Sleep(50);
                                             }
                                         }
-                                        blHasReaded[cbo_MeterData1_HistoricalDatas.SelectedIndex] = true;
+                                        RunOnUi(() => blHasReaded[cbo_MeterData1_HistoricalDatas.SelectedIndex] = true);
                                     }
                                     else
                                     {
@@ -588,20 +606,20 @@ namespace Jalvinor
 
 
                                         int iChannel = 0;
-                                        switch (cbo_MeterData1_HistoricalDatas.SelectedIndex)
+                                        switch (ReadOnUi(() => cbo_MeterData1_HistoricalDatas.SelectedIndex))
                                         {
                                             case 1: iChannel = 2; break;
                                             case 2: iChannel = 1; break;
-                                            default: iChannel = cbo_MeterData1_HistoricalDatas.SelectedIndex; break;
+                                            default: RunOnUi(() => iChannel = cbo_MeterData1_HistoricalDatas.SelectedIndex); break;
                                         }
                                         int total = clsTorterixSeries.RecordNum[9] >= clsTorterixSeries.RecordMaxNum[9] ? clsTorterixSeries.RecordMaxNum[9] : clsTorterixSeries.RecordNum[9];
 
-                                        progressBar1.Maximum = total;
-                                        progressBar1.Value = 0;
+                                        RunOnUi(() => progressBar1.Maximum = total);
+                                        RunOnUi(() => progressBar1.Value = 0);
                                         for (int j = 0; blMeterReadHistoryData && j < total; j++)
                                         {
-                                            int[,] iInformation = new int[,] { { cbo_MeterData1_HistoricalDatas.SelectedIndex, j, 9 } };
-                                            label2.Text = toolStripStatusLabel1.Text = "R" + j;
+                                            int[,] iInformation = new int[,] { { ReadOnUi(() => cbo_MeterData1_HistoricalDatas.SelectedIndex), j, 9 } };
+                                            RunOnUi(() => label2.Text = toolStripStatusLabel1.Text = "R" + j);
 
 
                                             blReadFailed = false;
@@ -609,7 +627,7 @@ namespace Jalvinor
                                             {
                                                 for (int k = 0; k < 8; k++)
                                                 {
-                                                    this.label6.Text = "retry " + (k + 1).ToString();
+                                                    RunOnUi(() => this.label6.Text = "retry " + (k + 1).ToString());
                                                     if (Jalvinor.GetUZDRecord(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
                                                     {
                                                         break;
@@ -620,7 +638,7 @@ namespace Jalvinor
                                                         if (k == 7)
                                                         {
                                                             blReadFailed = true;
-                                                            progressBar1.Visible = false;
+                                                            RunOnUi(() => progressBar1.Visible = false);
                                                             MessageBox.Show(ini.ReadValue("Message", "DDYJBJLSB") + "\r\n" + strErrorMsg);
                                                             break;
                                                         }
@@ -629,11 +647,11 @@ namespace Jalvinor
                                             }
                                             else
                                             {
-                                                progressBar1.Value = j + 1;
+                                                RunOnUi(() => progressBar1.Value = j + 1);
                                                 System.Threading.Thread.Sleep(50);
                                             }
                                         }
-                                        blHasReaded[cbo_MeterData1_HistoricalDatas.SelectedIndex] = true;
+                                        RunOnUi(() => blHasReaded[cbo_MeterData1_HistoricalDatas.SelectedIndex] = true);
                                     }
                                     else
                                     {
@@ -668,13 +686,13 @@ namespace Jalvinor
                                             // With read-last checked, records 0 to X - 1 are read.
                                             // Otherwise every record counted in slot 11 is read,
                                             // with no cap from RecordMaxNum.
-                                            if (chk_ReadLast.Checked)
+                                            if (ReadOnUi(() => chk_ReadLast.Checked))
                                             {
                                                 iBegin = 0;
-                                                iEnd = (int)nud_RcdNum.Value;
+                                                RunOnUi(() => iEnd = (int)nud_RcdNum.Value);
                                                 // nud_RcdNum's Maximum is already 32000, so this
                                                 // clamp matches the control's own limit.
-                                                if ((int)nud_RcdNum.Value > 32000)
+                                                if (ReadOnUi(() => (int)nud_RcdNum.Value) > 32000)
                                                     iEnd = 32000;
                                             }
                                             else
@@ -685,13 +703,13 @@ namespace Jalvinor
 
                                             // iEnd can be 0. That gives an empty loop, a bar with
                                             // Maximum 0, and the category still marked as read.
-                                            progressBar1.Maximum = iEnd;
-                                            progressBar1.Value = 0;
+                                            RunOnUi(() => progressBar1.Maximum = iEnd);
+                                            RunOnUi(() => progressBar1.Value = 0);
                                             for (int i = iBegin; blMeterReadHistoryData && i < iEnd; i++)
                                             {
                                                 // Category code 4 with third value 38.
                                                 int[,] iInformation = new int[,] { { 4, i, 38 } };
-                                                label2.Text = toolStripStatusLabel1.Text = "R" + i;
+                                                RunOnUi(() => label2.Text = toolStripStatusLabel1.Text = "R" + i);
 
                                                 int times = 0;
                                                 blReadFailed = false;
@@ -700,7 +718,7 @@ namespace Jalvinor
 
                                                     for (int k = 0; k < 8; k++)
                                                     {
-                                                        this.label6.Text = "retry " + (k + 1).ToString();
+                                                        RunOnUi(() => this.label6.Text = "retry " + (k + 1).ToString());
                                                         if (Jalvinor.GetDataRecord(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
                                                         {
                                                             break;
@@ -711,7 +729,7 @@ namespace Jalvinor
                                                             if (k == 7)
                                                             {
                                                                 blReadFailed = true;
-                                                                progressBar1.Visible = false;
+                                                                RunOnUi(() => progressBar1.Visible = false);
                                                                 MessageBox.Show(ini.ReadValue("Message", "DLSSJSB") + "\r\n" + strErrorMsg);
                                                                 break;
                                                             }
@@ -720,7 +738,7 @@ namespace Jalvinor
                                                 }
                                                 else
                                                 {
-                                                    progressBar1.Value = i + 1;
+                                                    RunOnUi(() => progressBar1.Value = i + 1);
                                                     System.Threading.Thread.Sleep(50);
                                                 }
                                                 // On Cancel, iEnd is cut to the current index, so
@@ -735,7 +753,7 @@ namespace Jalvinor
                                                 // first record that fails all its retries.
                                                 if (blReadFailed) { break; }
                                             }
-                                            blHasReaded[cbo_MeterData1_HistoricalDatas.SelectedIndex] = true;
+                                            RunOnUi(() => blHasReaded[cbo_MeterData1_HistoricalDatas.SelectedIndex] = true);
                                         }
                                         else
                                         {
@@ -799,8 +817,8 @@ namespace Jalvinor
                                         System.Threading.Thread.Sleep(100);
 
                                         // Ten recordings of 61 blocks each make 610 steps.
-                                        progressBar1.Maximum = 610;
-                                        progressBar1.Value = 0;
+                                        RunOnUi(() => progressBar1.Maximum = 610);
+                                        RunOnUi(() => progressBar1.Value = 0);
 
                                         for (int i = 0; blMeterReadHistoryData && i < 10; i++)
                                         {
@@ -813,7 +831,7 @@ namespace Jalvinor
                                                 // use 80, the same as the last dimension of
                                                 // GZLB_Wave.
                                                 iInformation[0, 2] = j == 0 ? 18 : 80;
-                                                label2.Text = toolStripStatusLabel1.Text = "R" + i + ":" + j;
+                                                RunOnUi(() => label2.Text = toolStripStatusLabel1.Text = "R" + i + ":" + j);
 
 
                                                 blReadFailed = false;
@@ -837,12 +855,12 @@ namespace Jalvinor
                                                         {
                                                             MessageBox.Show(i.ToString() + " " + ini.ReadValue("Expand", "FaultFiltering"));
                                                         }
-                                                        progressBar1.Visible = false;
+                                                        RunOnUi(() => progressBar1.Visible = false);
                                                         return;
                                                     }
                                                     for (int k = 0; k < 8; k++)
                                                     {
-                                                        this.label6.Text = "retry " + (k + 1).ToString();
+                                                        RunOnUi(() => this.label6.Text = "retry " + (k + 1).ToString());
                                                         if (Jalvinor.GetGZLB(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
                                                         {
                                                             break;
@@ -853,7 +871,7 @@ namespace Jalvinor
                                                             if (k == 7)
                                                             {
                                                                 blReadFailed = true;
-                                                                progressBar1.Visible = false;
+                                                                RunOnUi(() => progressBar1.Visible = false);
                                                                 MessageBox.Show(ini.ReadValue("Message", "DGZLBSB") + "\r\n" + strErrorMsg);
                                                                 break;
                                                             }
@@ -865,14 +883,14 @@ namespace Jalvinor
                                                     // The bar position is counted across recordings.
                                                     // Example: recording 2, block 5 gives 2 × 61 + 5 + 1
                                                     // = 128 of 610.
-                                                    progressBar1.Value = i * 61 + j + 1;
+                                                    RunOnUi(() => progressBar1.Value = i * 61 + j + 1);
                                                     System.Threading.Thread.Sleep(100);
                                                 }
                                             }
                                             // This is inside the recording loop, so the category
                                             // counts as read once the first recording finishes. A
                                             // later stop on "94" does not clear it.
-                                            blHasReaded[cbo_MeterData1_HistoricalDatas.SelectedIndex] = true;
+                                            RunOnUi(() => blHasReaded[cbo_MeterData1_HistoricalDatas.SelectedIndex] = true);
                                         }
                                     }
                                     else
@@ -925,8 +943,8 @@ namespace Jalvinor
                                         System.Threading.Thread.Sleep(100);
 
                                         // One recording of 61 blocks.
-                                        progressBar1.Maximum = 61;
-                                        progressBar1.Value = 0;
+                                        RunOnUi(() => progressBar1.Maximum = 61);
+                                        RunOnUi(() => progressBar1.Value = 0);
 
                                         for (int i = 0; blMeterReadHistoryData && i < 1; i++)
                                         {
@@ -936,7 +954,7 @@ namespace Jalvinor
                                                 // Block 0 uses 17 as its third value; blocks 1 to 60
                                                 // use 80. The code is 7.
                                                 iInformation[0, 2] = j == 0 ? 17 : 80;
-                                                label2.Text = toolStripStatusLabel1.Text = "R" + i + ":" + j;
+                                                RunOnUi(() => label2.Text = toolStripStatusLabel1.Text = "R" + i + ":" + j);
 
                                                 // A failure whose text lacks "94" is retried up to
                                                 // eight times and reported if all fail. The bar does
@@ -945,10 +963,10 @@ namespace Jalvinor
                                                 {
                                                     if (strErrorMsg.Contains("94"))
                                                     {
-                                                        // ini and the form font are rebuilt on this worker
-                                                        // thread before the write is sent.
+                                                        // ini is rebuilt on this worker thread, and the form
+                                                        // font on the UI thread, before the write is sent.
                                                         ini = new Language.Ini(GlobalClass.strLanguage);
-                                                        SharingFunction.ChangeFont(GlobalClass.strLanguage, this);
+                                                        RunOnUi(() => SharingFunction.ChangeFont(GlobalClass.strLanguage, this));
                                                         short[] ss = new short[1] { 1 };
                                                         // If the text contains "94", a GETorSET write with
                                                         // the shown arguments is sent. If it succeeds, j =
@@ -964,7 +982,7 @@ namespace Jalvinor
                                                         {
                                                             for (int k = 0; k < 8; k++)
                                                             {
-                                                                this.label6.Text = "retry " + (k + 1).ToString();
+                                                                RunOnUi(() => this.label6.Text = "retry " + (k + 1).ToString());
                                                                 if (Jalvinor.GetSDLB(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
                                                                 {
                                                                     break;
@@ -975,7 +993,7 @@ namespace Jalvinor
                                                                     if (k == 7)
                                                                     {
                                                                         blReadFailed = true;
-                                                                        progressBar1.Visible = false;
+                                                                        RunOnUi(() => progressBar1.Visible = false);
                                                                         MessageBox.Show(ini.ReadValue("Expand", "No") + " " + ini.ReadValue("Expand", "ManualFiltering"));
                                                                         break;
                                                                     }
@@ -987,7 +1005,7 @@ namespace Jalvinor
                                                     {
                                                         for (int k = 0; k < 8; k++)
                                                         {
-                                                            this.label6.Text = "retry " + (k + 1).ToString();
+                                                            RunOnUi(() => this.label6.Text = "retry " + (k + 1).ToString());
                                                             if (Jalvinor.GetSDLB(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
                                                             {
                                                                 break;
@@ -998,7 +1016,7 @@ namespace Jalvinor
                                                                 if (k == 7)
                                                                 {
                                                                     blReadFailed = true;
-                                                                    progressBar1.Visible = false;
+                                                                    RunOnUi(() => progressBar1.Visible = false);
                                                                     MessageBox.Show(ini.ReadValue("Message", "DGZLBSB") + "\r\n" + strErrorMsg);
                                                                     break;
                                                                 }
@@ -1008,14 +1026,14 @@ namespace Jalvinor
                                                 }
                                                 else
                                                 {
-                                                    progressBar1.Value = i * 61 + j + 1;
+                                                    RunOnUi(() => progressBar1.Value = i * 61 + j + 1);
                                                     System.Threading.Thread.Sleep(100);
                                                 }
                                             }
                                             // The category is marked read once the block loop
                                             // ends, whether blocks were skipped or the loop was
                                             // restarted.
-                                            blHasReaded[cbo_MeterData1_HistoricalDatas.SelectedIndex] = true;
+                                            RunOnUi(() => blHasReaded[cbo_MeterData1_HistoricalDatas.SelectedIndex] = true);
                                         }
                                     }
                                     else
@@ -1059,10 +1077,10 @@ namespace Jalvinor
                                         // Read-last reads records 0 to X - 1, clamped to total.
                                         // Example: with total 30, X = 50 reads 30 records and X =
                                         // 10 reads records 0 to 9.
-                                        if (chk_ReadLast.Checked)
+                                        if (ReadOnUi(() => chk_ReadLast.Checked))
                                         {
                                             iBegin = 0;
-                                            iEnd = (int)nud_RcdNum.Value;
+                                            RunOnUi(() => iEnd = (int)nud_RcdNum.Value);
                                             if (iEnd > total)
                                                 iEnd = total;
                                         }
@@ -1071,8 +1089,8 @@ namespace Jalvinor
                                             iBegin = 0;
                                             iEnd = total;
                                         }
-                                        progressBar1.Maximum = iEnd;
-                                        progressBar1.Value = 0;
+                                        RunOnUi(() => progressBar1.Maximum = iEnd);
+                                        RunOnUi(() => progressBar1.Value = 0);
 
                                         for (int i = iBegin; blMeterReadHistoryData && i < iEnd; i++)
                                         {
@@ -1080,7 +1098,7 @@ namespace Jalvinor
                                             // plus one: 8 here, then 9 to 15 for cases 8 to 14.
                                             // Cases 7 to 12 use 9 as the third value.
                                             int[,] iInformation = new int[,] { { 8, i, 9 } };
-                                            label2.Text = toolStripStatusLabel1.Text = "R" + i;
+                                            RunOnUi(() => label2.Text = toolStripStatusLabel1.Text = "R" + i);
 
 
                                             blReadFailed = false;
@@ -1088,7 +1106,7 @@ namespace Jalvinor
                                             {
                                                 for (int k = 0; k < 8; k++)
                                                 {
-                                                    this.label6.Text = "retry " + (k + 1).ToString();
+                                                    RunOnUi(() => this.label6.Text = "retry " + (k + 1).ToString());
                                                     if (Jalvinor.GetUUpRecord(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
                                                     {
                                                         break;
@@ -1099,7 +1117,7 @@ namespace Jalvinor
                                                         if (k == 7)
                                                         {
                                                             blReadFailed = true;
-                                                            progressBar1.Visible = false;
+                                                            RunOnUi(() => progressBar1.Visible = false);
                                                             MessageBox.Show(ini.ReadValue("Message", "DSOESJSB") + "\r\n" + strErrorMsg);
                                                             break;
                                                         }
@@ -1108,11 +1126,11 @@ namespace Jalvinor
                                             }
                                             else
                                             {
-                                                progressBar1.Value = i + 1;
+                                                RunOnUi(() => progressBar1.Value = i + 1);
                                                 System.Threading.Thread.Sleep(50);
                                             }
                                         }
-                                        blHasReaded[cbo_MeterData1_HistoricalDatas.SelectedIndex] = true;
+                                        RunOnUi(() => blHasReaded[cbo_MeterData1_HistoricalDatas.SelectedIndex] = true);
                                     }
                                     else
                                     {
@@ -1146,10 +1164,10 @@ namespace Jalvinor
                                         System.Threading.Thread.Sleep(100);
                                         int total = clsTorterixSeries.RecordNum[2] >= clsTorterixSeries.RecordMaxNum[2] ? clsTorterixSeries.RecordMaxNum[2] : clsTorterixSeries.RecordNum[2];
 
-                                        if (chk_ReadLast.Checked)
+                                        if (ReadOnUi(() => chk_ReadLast.Checked))
                                         {
                                             iBegin = 0;
-                                            iEnd = (int)nud_RcdNum.Value;
+                                            RunOnUi(() => iEnd = (int)nud_RcdNum.Value);
                                             if (iEnd > total)
                                                 iEnd = total;
                                         }
@@ -1159,20 +1177,20 @@ namespace Jalvinor
                                             iEnd = total;
                                         }
 
-                                        progressBar1.Maximum = iEnd;
-                                        progressBar1.Value = 0;
+                                        RunOnUi(() => progressBar1.Maximum = iEnd);
+                                        RunOnUi(() => progressBar1.Value = 0);
 
                                         for (int i = iBegin; blMeterReadHistoryData && i < iEnd; i++)
                                         {
                                             int[,] iInformation = new int[,] { { 9, i, 9 } };
-                                            label2.Text = toolStripStatusLabel1.Text = "R" + i;
+                                            RunOnUi(() => label2.Text = toolStripStatusLabel1.Text = "R" + i);
 
                                             blReadFailed = false;
                                             if (!Jalvinor.GetUDownRecord(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
                                             {
                                                 for (int k = 0; k < 8; k++)
                                                 {
-                                                    this.label6.Text = "retry " + (k + 1).ToString();
+                                                    RunOnUi(() => this.label6.Text = "retry " + (k + 1).ToString());
                                                     if (Jalvinor.GetUDownRecord(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
                                                     {
                                                         break;
@@ -1183,7 +1201,7 @@ namespace Jalvinor
                                                         if (k == 7)
                                                         {
                                                             blReadFailed = true;
-                                                            progressBar1.Visible = false;
+                                                            RunOnUi(() => progressBar1.Visible = false);
                                                             MessageBox.Show(ini.ReadValue("Message", "DSOESJSB") + "\r\n" + strErrorMsg);
                                                             break;
                                                         }
@@ -1192,11 +1210,11 @@ namespace Jalvinor
                                             }
                                             else
                                             {
-                                                progressBar1.Value = i + 1;
+                                                RunOnUi(() => progressBar1.Value = i + 1);
                                                 System.Threading.Thread.Sleep(50);
                                             }
                                         }
-                                        blHasReaded[cbo_MeterData1_HistoricalDatas.SelectedIndex] = true;
+                                        RunOnUi(() => blHasReaded[cbo_MeterData1_HistoricalDatas.SelectedIndex] = true);
                                     }
                                     else
                                     {
@@ -1231,10 +1249,10 @@ namespace Jalvinor
                                         System.Threading.Thread.Sleep(100);
                                         int total = clsTorterixSeries.RecordNum[3] >= clsTorterixSeries.RecordMaxNum[3] ? clsTorterixSeries.RecordMaxNum[3] : clsTorterixSeries.RecordNum[3];
 
-                                        if (chk_ReadLast.Checked)
+                                        if (ReadOnUi(() => chk_ReadLast.Checked))
                                         {
                                             iBegin = 0;
-                                            iEnd = (int)nud_RcdNum.Value;
+                                            RunOnUi(() => iEnd = (int)nud_RcdNum.Value);
                                             if (iEnd > total)
                                                 iEnd = total;
                                         }
@@ -1244,20 +1262,20 @@ namespace Jalvinor
                                             iEnd = total;
                                         }
 
-                                        progressBar1.Maximum = iEnd;
-                                        progressBar1.Value = 0;
+                                        RunOnUi(() => progressBar1.Maximum = iEnd);
+                                        RunOnUi(() => progressBar1.Value = 0);
 
                                         for (int i = iBegin; blMeterReadHistoryData && i < iEnd; i++)
                                         {
                                             int[,] iInformation = new int[,] { { 10, i, 9 } };
-                                            label2.Text = toolStripStatusLabel1.Text = "R" + i;
+                                            RunOnUi(() => label2.Text = toolStripStatusLabel1.Text = "R" + i);
 
                                             blReadFailed = false;
                                             if (!Jalvinor.GetIUpRecord(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
                                             {
                                                 for (int k = 0; k < 8; k++)
                                                 {
-                                                    this.label6.Text = "retry " + (k + 1).ToString();
+                                                    RunOnUi(() => this.label6.Text = "retry " + (k + 1).ToString());
                                                     if (Jalvinor.GetIUpRecord(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
                                                     {
                                                         break;
@@ -1268,7 +1286,7 @@ namespace Jalvinor
                                                         if (k == 7)
                                                         {
                                                             blReadFailed = true;
-                                                            progressBar1.Visible = false;
+                                                            RunOnUi(() => progressBar1.Visible = false);
                                                             MessageBox.Show(ini.ReadValue("Message", "DSOESJSB") + "\r\n" + strErrorMsg);
                                                             break;
                                                         }
@@ -1277,11 +1295,11 @@ namespace Jalvinor
                                             }
                                             else
                                             {
-                                                progressBar1.Value = i + 1;
+                                                RunOnUi(() => progressBar1.Value = i + 1);
                                                 System.Threading.Thread.Sleep(50);
                                             }
                                         }
-                                        blHasReaded[cbo_MeterData1_HistoricalDatas.SelectedIndex] = true;
+                                        RunOnUi(() => blHasReaded[cbo_MeterData1_HistoricalDatas.SelectedIndex] = true);
                                     }
                                     else
                                     {
@@ -1315,10 +1333,10 @@ namespace Jalvinor
                                         System.Threading.Thread.Sleep(100);
                                         int total = clsTorterixSeries.RecordNum[4] >= clsTorterixSeries.RecordMaxNum[4] ? clsTorterixSeries.RecordMaxNum[4] : clsTorterixSeries.RecordNum[4];
 
-                                        if (chk_ReadLast.Checked)
+                                        if (ReadOnUi(() => chk_ReadLast.Checked))
                                         {
                                             iBegin = 0;
-                                            iEnd = (int)nud_RcdNum.Value;
+                                            RunOnUi(() => iEnd = (int)nud_RcdNum.Value);
                                             if (iEnd > total)
                                                 iEnd = total;
                                         }
@@ -1328,13 +1346,13 @@ namespace Jalvinor
                                             iEnd = total;
                                         }
 
-                                        progressBar1.Maximum = iEnd;
-                                        progressBar1.Value = 0;
+                                        RunOnUi(() => progressBar1.Maximum = iEnd);
+                                        RunOnUi(() => progressBar1.Value = 0);
 
                                         for (int i = iBegin; blMeterReadHistoryData && i < iEnd; i++)
                                         {
                                             int[,] iInformation = new int[,] { { 11, i, 9 } };
-                                            label2.Text = toolStripStatusLabel1.Text = "R" + i;
+                                            RunOnUi(() => label2.Text = toolStripStatusLabel1.Text = "R" + i);
 
 
                                             blReadFailed = false;
@@ -1342,7 +1360,7 @@ namespace Jalvinor
                                             {
                                                 for (int k = 0; k < 8; k++)
                                                 {
-                                                    this.label6.Text = "retry " + (k + 1).ToString();
+                                                    RunOnUi(() => this.label6.Text = "retry " + (k + 1).ToString());
                                                     if (Jalvinor.GetIDownRecord(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
                                                     {
                                                         break;
@@ -1353,7 +1371,7 @@ namespace Jalvinor
                                                         if (k == 7)
                                                         {
                                                             blReadFailed = true;
-                                                            progressBar1.Visible = false;
+                                                            RunOnUi(() => progressBar1.Visible = false);
                                                             MessageBox.Show(ini.ReadValue("Message", "DSOESJSB") + "\r\n" + strErrorMsg);
                                                             break;
                                                         }
@@ -1362,11 +1380,11 @@ namespace Jalvinor
                                             }
                                             else
                                             {
-                                                progressBar1.Value = i + 1;
+                                                RunOnUi(() => progressBar1.Value = i + 1);
                                                 System.Threading.Thread.Sleep(50);
                                             }
                                         }
-                                        blHasReaded[cbo_MeterData1_HistoricalDatas.SelectedIndex] = true;
+                                        RunOnUi(() => blHasReaded[cbo_MeterData1_HistoricalDatas.SelectedIndex] = true);
                                     }
                                     else
                                     {
@@ -1400,10 +1418,10 @@ namespace Jalvinor
                                         System.Threading.Thread.Sleep(100);
                                         int total = clsTorterixSeries.RecordNum[5] >= clsTorterixSeries.RecordMaxNum[5] ? clsTorterixSeries.RecordMaxNum[5] : clsTorterixSeries.RecordNum[5];
 
-                                        if (chk_ReadLast.Checked)
+                                        if (ReadOnUi(() => chk_ReadLast.Checked))
                                         {
                                             iBegin = 0;
-                                            iEnd = (int)nud_RcdNum.Value;
+                                            RunOnUi(() => iEnd = (int)nud_RcdNum.Value);
                                             if (iEnd > total)
                                                 iEnd = total;
                                         }
@@ -1413,20 +1431,20 @@ namespace Jalvinor
                                             iEnd = total;
                                         }
 
-                                        progressBar1.Maximum = iEnd;
-                                        progressBar1.Value = 0;
+                                        RunOnUi(() => progressBar1.Maximum = iEnd);
+                                        RunOnUi(() => progressBar1.Value = 0);
 
                                         for (int i = iBegin; blMeterReadHistoryData && i < iEnd; i++)
                                         {
                                             int[,] iInformation = new int[,] { { 12, i, 9 } };
-                                            label2.Text = toolStripStatusLabel1.Text = "R" + i;
+                                            RunOnUi(() => label2.Text = toolStripStatusLabel1.Text = "R" + i);
 
                                             blReadFailed = false;
                                             if (!Jalvinor.GetPQSUpRecord(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
                                             {
                                                 for (int k = 0; k < 8; k++)
                                                 {
-                                                    this.label6.Text = "retry " + (k + 1).ToString();
+                                                    RunOnUi(() => this.label6.Text = "retry " + (k + 1).ToString());
                                                     if (Jalvinor.GetPQSUpRecord(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
                                                     {
                                                         break;
@@ -1437,7 +1455,7 @@ namespace Jalvinor
                                                         if (k == 7)
                                                         {
                                                             blReadFailed = true;
-                                                            progressBar1.Visible = false;
+                                                            RunOnUi(() => progressBar1.Visible = false);
                                                             MessageBox.Show(ini.ReadValue("Message", "DSOESJSB") + "\r\n" + strErrorMsg);
                                                             break;
                                                         }
@@ -1446,11 +1464,11 @@ namespace Jalvinor
                                             }
                                             else
                                             {
-                                                progressBar1.Value = i + 1;
+                                                RunOnUi(() => progressBar1.Value = i + 1);
                                                 System.Threading.Thread.Sleep(50);
                                             }
                                         }
-                                        blHasReaded[cbo_MeterData1_HistoricalDatas.SelectedIndex] = true;
+                                        RunOnUi(() => blHasReaded[cbo_MeterData1_HistoricalDatas.SelectedIndex] = true);
                                     }
                                     else
                                     {
@@ -1484,10 +1502,10 @@ namespace Jalvinor
                                         System.Threading.Thread.Sleep(100);
                                         int total = clsTorterixSeries.RecordNum[6] >= clsTorterixSeries.RecordMaxNum[6] ? clsTorterixSeries.RecordMaxNum[6] : clsTorterixSeries.RecordNum[6];
 
-                                        if (chk_ReadLast.Checked)
+                                        if (ReadOnUi(() => chk_ReadLast.Checked))
                                         {
                                             iBegin = 0;
-                                            iEnd = (int)nud_RcdNum.Value;
+                                            RunOnUi(() => iEnd = (int)nud_RcdNum.Value);
                                             if (iEnd > total)
                                                 iEnd = total;
                                         }
@@ -1497,13 +1515,13 @@ namespace Jalvinor
                                             iEnd = total;
                                         }
 
-                                        progressBar1.Maximum = iEnd;
-                                        progressBar1.Value = 0;
+                                        RunOnUi(() => progressBar1.Maximum = iEnd);
+                                        RunOnUi(() => progressBar1.Value = 0);
 
                                         for (int i = iBegin; blMeterReadHistoryData && i < iEnd; i++)
                                         {
                                             int[,] iInformation = new int[,] { { 13, i, 9 } };
-                                            label2.Text = toolStripStatusLabel1.Text = "R" + i;
+                                            RunOnUi(() => label2.Text = toolStripStatusLabel1.Text = "R" + i);
 
 
                                             blReadFailed = false;
@@ -1511,7 +1529,7 @@ namespace Jalvinor
                                             {
                                                 for (int k = 0; k < 8; k++)
                                                 {
-                                                    this.label6.Text = "retry " + (k + 1).ToString();
+                                                    RunOnUi(() => this.label6.Text = "retry " + (k + 1).ToString());
                                                     if (Jalvinor.GetPQSDownRecord(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
                                                     {
                                                         break;
@@ -1522,7 +1540,7 @@ namespace Jalvinor
                                                         if (k == 7)
                                                         {
                                                             blReadFailed = true;
-                                                            progressBar1.Visible = false;
+                                                            RunOnUi(() => progressBar1.Visible = false);
                                                             MessageBox.Show(ini.ReadValue("Message", "DSOESJSB") + "\r\n" + strErrorMsg);
                                                             break;
                                                         }
@@ -1531,11 +1549,11 @@ namespace Jalvinor
                                             }
                                             else
                                             {
-                                                progressBar1.Value = i + 1;
+                                                RunOnUi(() => progressBar1.Value = i + 1);
                                                 System.Threading.Thread.Sleep(50);
                                             }
                                         }
-                                        blHasReaded[cbo_MeterData1_HistoricalDatas.SelectedIndex] = true;
+                                        RunOnUi(() => blHasReaded[cbo_MeterData1_HistoricalDatas.SelectedIndex] = true);
                                     }
                                     else
                                     {
@@ -1569,10 +1587,10 @@ namespace Jalvinor
                                         System.Threading.Thread.Sleep(100);
                                         int total = clsTorterixSeries.RecordNum[10] >= clsTorterixSeries.RecordMaxNum[10] ? clsTorterixSeries.RecordMaxNum[10] : clsTorterixSeries.RecordNum[10];
 
-                                        if (chk_ReadLast.Checked)
+                                        if (ReadOnUi(() => chk_ReadLast.Checked))
                                         {
                                             iBegin = 0;
-                                            iEnd = (int)nud_RcdNum.Value;
+                                            RunOnUi(() => iEnd = (int)nud_RcdNum.Value);
                                             if (iEnd > total)
                                                 iEnd = total;
                                         }
@@ -1582,14 +1600,14 @@ namespace Jalvinor
                                             iEnd = total;
                                         }
 
-                                        progressBar1.Maximum = iEnd;
-                                        progressBar1.Value = 0;
+                                        RunOnUi(() => progressBar1.Maximum = iEnd);
+                                        RunOnUi(() => progressBar1.Value = 0);
 
                                         for (int i = iBegin; blMeterReadHistoryData && i < iEnd; i++)
                                         {
                                             // Code 14 with third value 11.
                                             int[,] iInformation = new int[,] { { 14, i, 11 } };
-                                            label2.Text = toolStripStatusLabel1.Text = "R" + i;
+                                            RunOnUi(() => label2.Text = toolStripStatusLabel1.Text = "R" + i);
 
 
                                             blReadFailed = false;
@@ -1597,7 +1615,7 @@ namespace Jalvinor
                                             {
                                                 for (int k = 0; k < 8; k++)
                                                 {
-                                                    this.label6.Text = "retry " + (k + 1).ToString();
+                                                    RunOnUi(() => this.label6.Text = "retry " + (k + 1).ToString());
                                                     if (Jalvinor.GetRVC(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
                                                     {
                                                         break;
@@ -1608,7 +1626,7 @@ namespace Jalvinor
                                                         if (k == 7)
                                                         {
                                                             blReadFailed = true;
-                                                            progressBar1.Visible = false;
+                                                            RunOnUi(() => progressBar1.Visible = false);
                                                             MessageBox.Show(ini.ReadValue("Message", "DSOESJSB") + "\r\n" + strErrorMsg);
                                                             break;
                                                         }
@@ -1617,11 +1635,11 @@ namespace Jalvinor
                                             }
                                             else
                                             {
-                                                progressBar1.Value = i + 1;
+                                                RunOnUi(() => progressBar1.Value = i + 1);
                                                 System.Threading.Thread.Sleep(50);
                                             }
                                         }
-                                        blHasReaded[cbo_MeterData1_HistoricalDatas.SelectedIndex] = true;
+                                        RunOnUi(() => blHasReaded[cbo_MeterData1_HistoricalDatas.SelectedIndex] = true);
                                     }
                                     else
                                     {
@@ -1658,10 +1676,10 @@ namespace Jalvinor
                                     // is in slot 12. Load does not set slot 11.
                                     int total = clsTorterixSeries.RecordNum[12] >= clsTorterixSeries.RecordMaxNum[11] ? clsTorterixSeries.RecordMaxNum[11] : clsTorterixSeries.RecordNum[12];
 
-                                    if (chk_ReadLast.Checked)
+                                    if (ReadOnUi(() => chk_ReadLast.Checked))
                                     {
                                         iBegin = 0;
-                                        iEnd = (int)nud_RcdNum.Value;
+                                        RunOnUi(() => iEnd = (int)nud_RcdNum.Value);
                                         if (iEnd > total)
                                             iEnd = total;
                                     }
@@ -1676,14 +1694,14 @@ namespace Jalvinor
                                     // runs before the loop.
                                     if (Jalvinor.GetSignalInput(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, clsTorterixSeries, ref strErrorMsg))
                                     {
-                                        progressBar1.Maximum = iEnd;
-                                        progressBar1.Value = 0;
+                                        RunOnUi(() => progressBar1.Maximum = iEnd);
+                                        RunOnUi(() => progressBar1.Value = 0);
 
                                         for (int i = iBegin; blMeterReadHistoryData && i < iEnd; i++)
                                         {
                                             // Code 15 with third value 7.
                                             int[,] iInformation = new int[,] { { 15, i, 7 } };
-                                            label2.Text = toolStripStatusLabel1.Text = "R" + i;
+                                            RunOnUi(() => label2.Text = toolStripStatusLabel1.Text = "R" + i);
 
                                             blReadFailed = false;
 
@@ -1691,7 +1709,7 @@ namespace Jalvinor
                                             {
                                                 for (int k = 0; k < 8; k++)
                                                 {
-                                                    this.label6.Text = "retry " + (k + 1).ToString();
+                                                    RunOnUi(() => this.label6.Text = "retry " + (k + 1).ToString());
                                                     if (Jalvinor.GetSOERecord(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
                                                     {
                                                         break;
@@ -1702,7 +1720,7 @@ namespace Jalvinor
                                                         if (k == 7)
                                                         {
                                                             blReadFailed = true;
-                                                            progressBar1.Visible = false;
+                                                            RunOnUi(() => progressBar1.Visible = false);
                                                             MessageBox.Show(ini.ReadValue("Message", "DSOESJSB") + "\r\n" + strErrorMsg);
                                                             break;
                                                         }
@@ -1711,11 +1729,11 @@ namespace Jalvinor
                                             }
                                             else
                                             {
-                                                progressBar1.Value = i + 1;
+                                                RunOnUi(() => progressBar1.Value = i + 1);
                                                 System.Threading.Thread.Sleep(50);
                                             }
                                         }
-                                        blHasReaded[cbo_MeterData1_HistoricalDatas.SelectedIndex] = true;
+                                        RunOnUi(() => blHasReaded[cbo_MeterData1_HistoricalDatas.SelectedIndex] = true);
                                     }
                                     else
                                     {
@@ -1735,15 +1753,14 @@ namespace Jalvinor
                             break;
                     }
                     // Not reached when case 5 returns on "94".
-                    this.progressBar1.Visible = false;
+                    RunOnUi(() => this.progressBar1.Visible = false);
                     // After the first completed read, label6 stays hidden.
-                    label6.Visible = false;
-                    // PerformClick runs the Look handler on this worker thread, so any viewer it
-                    // opens with ShowDialog runs here. That is why Accept starts this thread as
-                    // STA. PerformClick does nothing unless Look can be selected, so this relies
-                    // on Accept having made Look visible. When blReadFailed is true, the viewer is not
-                    // opened automatically.
-                    if (!blReadFailed) this.btn_MeterData1_Look.PerformClick();
+                    RunOnUi(() => label6.Visible = false);
+                    // PerformClick runs the Look handler on the UI thread, and this worker waits
+                    // until the viewer it opens with ShowDialog closes. PerformClick does nothing
+                    // unless Look can be selected, so this relies on Accept having made Look
+                    // visible. When blReadFailed is true, the viewer is not opened automatically.
+                    if (!blReadFailed) RunOnUi(() => this.btn_MeterData1_Look.PerformClick());
                 }
 
             }
@@ -1751,7 +1768,7 @@ namespace Jalvinor
             {
                 // statusStrip1 is hidden in the layout, so this text is not seen; the log line
                 // below holds the details.
-                this.toolStripStatusLabel1.Text = "Error:" + ex.Message;
+                RunOnUi(() => this.toolStripStatusLabel1.Text = "Error:" + ex.Message);
                 BaseData.BaseData.WriteLog(GlobalClass.blWriteLog, "FrmETorterixQualification_2:ReadMeterHistoryData():" + ex.ToString());
             }
             finally
@@ -1760,8 +1777,8 @@ namespace Jalvinor
                 // "94" return in case 5. It clears the flag and re-enables the pickers, Accept and
                 // the category list.
                 blMeterReadHistoryData = false;
-                dtp_MeterData1_DataDateTime_End.Enabled = btn_MeterData1_Accept.Enabled = true;
-                dtp_MeterData1_DataDateTime_Begin.Enabled = cbo_MeterData1_HistoricalDatas.Enabled = true;
+                RunOnUi(() => dtp_MeterData1_DataDateTime_End.Enabled = btn_MeterData1_Accept.Enabled = true);
+                RunOnUi(() => dtp_MeterData1_DataDateTime_Begin.Enabled = cbo_MeterData1_HistoricalDatas.Enabled = true);
             }
         }
 
@@ -1919,37 +1936,43 @@ namespace Jalvinor
                 {
                     // Only ret[0] is used, so the count shown in row 17 is one byte.
                     GlobalClass.clsJalvinor.RecordNum[12] = ret[0];
-                    for (int i = 0; i < 5; i++)
+                    RunOnUi(() =>
                     {
-                        for (int j = 0; j < 2; j++)
+                        for (int i = 0; i < 5; i++)
                         {
-                            fpMeterRecordLog_Sheet1.Cells[i, j].Value = GlobalClass.clsJalvinor.MeterRecordLog[i, j];
+                            for (int j = 0; j < 2; j++)
+                            {
+                                fpMeterRecordLog_Sheet1.Cells[i, j].Value = GlobalClass.clsJalvinor.MeterRecordLog[i, j];
+                            }
                         }
-                    }
-                    // 18 sheet rows minus the 5 log rows leaves 13 count rows. Only column 0 is
-                    // written, and rows 5 to 17 span both columns.
-                    int iLength = 13;
-                    for (int i = 0; i < iLength; i++)
-                    {
-                        fpMeterRecordLog_Sheet1.Cells[5 + i, 0].Value = GlobalClass.clsJalvinor.RecordNum[i];
-                    }
+                        // 18 sheet rows minus the 5 log rows leaves 13 count rows. Only column 0 is
+                        // written, and rows 5 to 17 span both columns.
+                        int iLength = 13;
+                        for (int i = 0; i < iLength; i++)
+                        {
+                            fpMeterRecordLog_Sheet1.Cells[5 + i, 0].Value = GlobalClass.clsJalvinor.RecordNum[i];
+                        }
+                    });
                 }
             }
             else
             {
                 // A failed count read zeros every cell written above.
-                for (int i = 0; i < 5; i++)
+                RunOnUi(() =>
                 {
-                    for (int j = 0; j < 2; j++)
+                    for (int i = 0; i < 5; i++)
                     {
-                        fpMeterRecordLog_Sheet1.Cells[i, j].Value = 0;
+                        for (int j = 0; j < 2; j++)
+                        {
+                            fpMeterRecordLog_Sheet1.Cells[i, j].Value = 0;
+                        }
                     }
-                }
-                int iLength = 13;
-                for (int i = 0; i < iLength; i++)
-                {
-                    fpMeterRecordLog_Sheet1.Cells[5 + i, 0].Value = 0;
-                }
+                    int iLength = 13;
+                    for (int i = 0; i < iLength; i++)
+                    {
+                        fpMeterRecordLog_Sheet1.Cells[5 + i, 0].Value = 0;
+                    }
+                });
             }
         }
         #endregion
@@ -2059,19 +2082,19 @@ namespace Jalvinor
                 for (int i = 0; i < 10; i++)
                 {
                     System.Threading.Thread.Sleep(100);
-                    numericUpDown1.Value = i + 1;
+                    RunOnUi(() => numericUpDown1.Value = i + 1);
 
-                    if (numericUpDown1.Value != 11)
+                    if (ReadOnUi(() => numericUpDown1.Value) != 11)
                     {
                         int[,] iInformation;
                         for (int j = 0; blMeterReadHistoryData && j < 61; j++)
                         {
                             // Same request shape as case 5: code 6, 18 as the third value for
                             // block 0 and 80 for the rest.
-                            iInformation = new int[,] { { 6, BaseData.BaseData.TwoIntToShort((int)numericUpDown1.Value - 1, j), 0 } };
+                            iInformation = new int[,] { { 6, BaseData.BaseData.TwoIntToShort((int)ReadOnUi(() => numericUpDown1.Value) - 1, j), 0 } };
                             iInformation[0, 2] = j == 0 ? 18 : 80;
 
-                            label9.Text = "R" + numericUpDown1.Value + ":" + j;
+                            RunOnUi(() => label9.Text = "R" + numericUpDown1.Value + ":" + j);
                             if (!Jalvinor.GetGZLB(strIP, iPort, strPortName, GlobalClass.iBaudRate, GlobalClass.iDataBits, GlobalClass.strParity, GlobalClass.strStopBits, GlobalClass.iWriteTimeOut, GlobalClass.iReadTimeOut, strDeviceAddress, iInformation, clsTorterixSeries, ref strErrorMsg))
                             {
                                 MessageBox.Show(ini.ReadValue("Message", "DGZLBSB") + "\r\n" + strErrorMsg);

@@ -81,7 +81,8 @@ namespace Jalvinor.Tests
             });
         }
 
-        // Accept reads the over-voltage records (file 8, function 20) and then opens them in the viewer
+        // Accept reads the over-voltage records (file 8, function 20) and then opens them in the viewer,
+        // on the UI thread: the worker hands its control work there (the viewer was the worker's own)
         [Fact]
         public void RecordsPageReadsOverVoltageRecordsIntoTheViewer()
         {
@@ -90,25 +91,31 @@ namespace Jalvinor.Tests
             {
                 meter.UseSerial();
                 using (FrmETorterixQualification_2 frm = new FrmETorterixQualification_2(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.strAddress))
+                using (System.Windows.Forms.Timer viewerClose = new System.Windows.Forms.Timer { Interval = 50 })
                 {
                     frm.Show();
                     Field<ComboBox>(frm, "cbo_MeterData1_HistoricalDatas").SelectedIndex = 7;
-                    Field<Button>(frm, "btn_MeterData1_Accept").PerformClick();
-                    // the worker opens the viewer with ShowDialog; its Load fills the sheet
-                    FrmEDataShow2_2 viewer = null;
-                    Assert.True(Wait(() => (viewer = Application.OpenForms.OfType<FrmEDataShow2_2>().FirstOrDefault()) != null));
-                    try
+                    // the viewer's Load fills the sheet while ShowDialog waits; this keeps what it shows and closes it
+                    string[] cells = null;
+                    bool blViewerOnUiThread = false;
+                    viewerClose.Tick += (s, e) =>
                     {
+                        FrmEDataShow2_2 viewer = Application.OpenForms.OfType<FrmEDataShow2_2>().FirstOrDefault();
+                        if (cells != null || viewer == null)
+                            return;
                         SheetView sheet = Field<FpSpread>(viewer, "fpSpread1").Sheets[0];
-                        Assert.True(Wait(() => sheet.Cells[0, 4].Text != ""));
-                        Assert.Equal("242.0", sheet.Cells[0, 2].Text);
-                        Assert.Equal("243.1", sheet.Cells[0, 4].Text);
-                    }
-                    finally
-                    {
+                        if (sheet.Cells[0, 4].Text == "")
+                            return;
+                        cells = new[] { sheet.Cells[0, 2].Text, sheet.Cells[0, 4].Text };
+                        blViewerOnUiThread = !viewer.InvokeRequired;
                         viewer.BeginInvoke((MethodInvoker)viewer.Close);
-                        Wait(() => !viewer.Visible);
-                    }
+                    };
+                    viewerClose.Start();
+                    Button accept = Field<Button>(frm, "btn_MeterData1_Accept");
+                    accept.PerformClick();
+                    Assert.True(Wait(() => cells != null && accept.Enabled));
+                    Assert.Equal(new[] { "242.0", "243.1" }, cells);
+                    Assert.True(blViewerOnUiThread);
                 }
             }
         }
