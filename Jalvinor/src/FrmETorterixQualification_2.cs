@@ -449,7 +449,7 @@ namespace Jalvinor
                                         {
                                             case 1: iChannel = 2; break;
                                             case 2: iChannel = 1; break;
-                                            default: RunOnUi(() => iChannel = cbo_MeterData1_HistoricalDatas.SelectedIndex); break;
+                                            default: iChannel = ReadOnUi(() => cbo_MeterData1_HistoricalDatas.SelectedIndex); break;
                                         }
                                         // Case 1 takes its count from slot 8 (sheet row 13). Case
                                         // 2 uses slot 7 (row 12) and case 3 uses slot 9 (row 14).
@@ -531,7 +531,7 @@ namespace Jalvinor
                                         {
                                             case 1: iChannel = 2; break;
                                             case 2: iChannel = 1; break;
-                                            default: RunOnUi(() => iChannel = cbo_MeterData1_HistoricalDatas.SelectedIndex); break;
+                                            default: iChannel = ReadOnUi(() => cbo_MeterData1_HistoricalDatas.SelectedIndex); break;
                                         }
                                         int total = clsTorterixSeries.RecordNum[7] >= clsTorterixSeries.RecordMaxNum[7] ? clsTorterixSeries.RecordMaxNum[7] : clsTorterixSeries.RecordNum[7];
 
@@ -610,7 +610,7 @@ namespace Jalvinor
                                         {
                                             case 1: iChannel = 2; break;
                                             case 2: iChannel = 1; break;
-                                            default: RunOnUi(() => iChannel = cbo_MeterData1_HistoricalDatas.SelectedIndex); break;
+                                            default: iChannel = ReadOnUi(() => cbo_MeterData1_HistoricalDatas.SelectedIndex); break;
                                         }
                                         int total = clsTorterixSeries.RecordNum[9] >= clsTorterixSeries.RecordMaxNum[9] ? clsTorterixSeries.RecordMaxNum[9] : clsTorterixSeries.RecordNum[9];
 
@@ -689,7 +689,7 @@ namespace Jalvinor
                                             if (ReadOnUi(() => chk_ReadLast.Checked))
                                             {
                                                 iBegin = 0;
-                                                RunOnUi(() => iEnd = (int)nud_RcdNum.Value);
+                                                iEnd = ReadOnUi(() => (int)nud_RcdNum.Value);
                                                 // nud_RcdNum's Maximum is already 32000, so this
                                                 // clamp matches the control's own limit.
                                                 if (ReadOnUi(() => (int)nud_RcdNum.Value) > 32000)
@@ -1080,7 +1080,7 @@ namespace Jalvinor
                                         if (ReadOnUi(() => chk_ReadLast.Checked))
                                         {
                                             iBegin = 0;
-                                            RunOnUi(() => iEnd = (int)nud_RcdNum.Value);
+                                            iEnd = ReadOnUi(() => (int)nud_RcdNum.Value);
                                             if (iEnd > total)
                                                 iEnd = total;
                                         }
@@ -1167,7 +1167,7 @@ namespace Jalvinor
                                         if (ReadOnUi(() => chk_ReadLast.Checked))
                                         {
                                             iBegin = 0;
-                                            RunOnUi(() => iEnd = (int)nud_RcdNum.Value);
+                                            iEnd = ReadOnUi(() => (int)nud_RcdNum.Value);
                                             if (iEnd > total)
                                                 iEnd = total;
                                         }
@@ -1252,7 +1252,7 @@ namespace Jalvinor
                                         if (ReadOnUi(() => chk_ReadLast.Checked))
                                         {
                                             iBegin = 0;
-                                            RunOnUi(() => iEnd = (int)nud_RcdNum.Value);
+                                            iEnd = ReadOnUi(() => (int)nud_RcdNum.Value);
                                             if (iEnd > total)
                                                 iEnd = total;
                                         }
@@ -1336,7 +1336,7 @@ namespace Jalvinor
                                         if (ReadOnUi(() => chk_ReadLast.Checked))
                                         {
                                             iBegin = 0;
-                                            RunOnUi(() => iEnd = (int)nud_RcdNum.Value);
+                                            iEnd = ReadOnUi(() => (int)nud_RcdNum.Value);
                                             if (iEnd > total)
                                                 iEnd = total;
                                         }
@@ -1421,7 +1421,7 @@ namespace Jalvinor
                                         if (ReadOnUi(() => chk_ReadLast.Checked))
                                         {
                                             iBegin = 0;
-                                            RunOnUi(() => iEnd = (int)nud_RcdNum.Value);
+                                            iEnd = ReadOnUi(() => (int)nud_RcdNum.Value);
                                             if (iEnd > total)
                                                 iEnd = total;
                                         }
@@ -1505,7 +1505,7 @@ namespace Jalvinor
                                         if (ReadOnUi(() => chk_ReadLast.Checked))
                                         {
                                             iBegin = 0;
-                                            RunOnUi(() => iEnd = (int)nud_RcdNum.Value);
+                                            iEnd = ReadOnUi(() => (int)nud_RcdNum.Value);
                                             if (iEnd > total)
                                                 iEnd = total;
                                         }
@@ -1590,7 +1590,7 @@ namespace Jalvinor
                                         if (ReadOnUi(() => chk_ReadLast.Checked))
                                         {
                                             iBegin = 0;
-                                            RunOnUi(() => iEnd = (int)nud_RcdNum.Value);
+                                            iEnd = ReadOnUi(() => (int)nud_RcdNum.Value);
                                             if (iEnd > total)
                                                 iEnd = total;
                                         }
@@ -1679,7 +1679,7 @@ namespace Jalvinor
                                     if (ReadOnUi(() => chk_ReadLast.Checked))
                                     {
                                         iBegin = 0;
-                                        RunOnUi(() => iEnd = (int)nud_RcdNum.Value);
+                                        iEnd = ReadOnUi(() => (int)nud_RcdNum.Value);
                                         if (iEnd > total)
                                             iEnd = total;
                                     }
